@@ -1,0 +1,20 @@
+namespace NorlaDor.Alromex.Checkup2.Business.Model
+{
+    using System;
+
+    /// <summary>
+    /// Advice category tree node. Depth gives the level and Sequence the order among siblings.
+    /// </summary>
+    public class CheckupAdviceCategory
+    {
+        public string ID { get; set; }
+        public string GroupID { get; set; }
+        public int Depth { get; set; }
+        public int Sequence { get; set; }
+        public string FullCategoryName { get; set; }
+        public string CategoryName { get; set; }
+        public string Name { get; set; }
+        public string ModifiedUserID { get; set; }
+        public DateTime ModifiedDateTime { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+namespace NorlaDor.Alromex.Checkup2.Common
+{
+    /// <summary>
+    /// None is 0, the default when no report is selected.
+    /// </summary>
+    public enum CheckupReportType
+    {
+        None,
+        General,
+        MedicaidGeneral,
+        LifeStyle,
+        StomachCancer,
+        LiverCancer,
+        ColorectalCancer,
+        BreastCancer,
+        CervicalCancer,
+    }
+}

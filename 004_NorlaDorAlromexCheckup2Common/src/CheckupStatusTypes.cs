@@ -1,0 +1,19 @@
+namespace NorlaDor.Alromex.Checkup2.Common
+{
+    /// <summary>
+    /// Statuses run in a fixed order; adding a member in the middle changes the values after it.
+    /// </summary>
+    public enum CheckupStatusTypes
+    {
+        None,
+        Receive,
+        Input,
+        InputComplete,
+        PrintComplete,
+        CreatedClaimFile,
+        SentEmail,
+        ReceiveModified,
+        Questionnaire,
+        QuestionnaireComplete,
+    }
+}

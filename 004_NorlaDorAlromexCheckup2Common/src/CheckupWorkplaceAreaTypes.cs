@@ -1,0 +1,20 @@
+namespace NorlaDor.Alromex.Checkup2.Common
+{
+    /// <summary>
+    /// None is 0, the default when no area is set.
+    /// </summary>
+    public enum CheckupWorkplaceAreaTypes
+    {
+        None,
+
+        // 직장
+        Workplace,
+
+        // 지역
+        Area,
+
+        OfficialAndEducational,
+
+        Medicaid
+    }
+}

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using NorlaDor.Alromex.Checkup2.Database.Model;
+
+using NorlaDor.Alromex.Checkup2.Common;
+using NorlaDor.Alromex.Checkup2.Database.Factory;
+using NorlaDor.Alromex.Checkup2.Database.Util;
+using NorlaDor.Alromex.Checkup2.Database.DAO.Interface;
+
+using static NorlaDor.Alromex.Checkup2.Common.Util.AlromexUtil;
+using static NorlaDor.Alromex.Checkup2.Database.Util.DatabaseUtil;
+
+namespace NorlaDor.Alromex.Checkup2.Database.DAO
+{
+    public class TrEtcDao : ITrEtcDao
+    {
+        /// <summary>
+        /// 환자 구분에 따른 TRETC를 가져옵니다.
+        /// </summary>
+        /// <param name="patientClass"></param>
+        /// <param name="year"></param>
+        /// <param name="visitNumber"></param>
+        /// <returns></returns>
+        public IEnumerable<TrEtc> GetTrEtcs(환자구분 patientClass, int year, int visitNumber)
+        {
+            return QueryFactory.Get<TrEtc>(
+                $@"
+SELECT *
+FROM TRETC{GetAlromexPatientClassString(patientClass)}{year}
+WHERE WNO = {visitNumber}
+;"
+            );
+        }
+    }
+}

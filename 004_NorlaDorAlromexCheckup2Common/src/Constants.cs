@@ -1,7 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Drawing;
 using System.Windows.Forms;
-using NorlaDor.Alromex.Checkup2.Common.Models;
 using NorlaDor.Alromex.Checkup2.Common.Util;
 using static System.Drawing.Color;
 

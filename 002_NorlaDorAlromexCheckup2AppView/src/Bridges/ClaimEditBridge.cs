@@ -7,7 +7,7 @@ using NorlaDor.Alromex.Checkup2.App.View.Forms;
 using NorlaDor.Alromex.Checkup2.Business.DI;
 using NorlaDor.Alromex.Checkup2.Business.Service.Interface;
 using NorlaDor.Alromex.Checkup2.Common;
-using NorlaDor.Alromex.Checkup2.Common.Constants;
+using static NorlaDor.Alromex.Checkup2.Common.Constants;
 
 namespace NorlaDor.Alromex.Checkup2.App.View.Bridges
 {

@@ -6,10 +6,9 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using NorlaDor.Alromex.Checkup2.App.Properties;
 using NorlaDor.Alromex.Checkup2.App.View.Forms;
-using NorlaDor.Alromex.Checkup2.Business.Helper;
 using NorlaDor.Alromex.Checkup2.Business.Model;
 using NorlaDor.Alromex.Checkup2.Common;
-using NorlaDor.Alromex.Checkup2.Common.Constants;
+using static NorlaDor.Alromex.Checkup2.Common.Constants;
 using NorlaDor.Alromex.Checkup2.Common.Helper;
 
 namespace NorlaDor.Alromex.Checkup2.App.View.Bridges

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using NorlaDor.Alromex.Checkup2.App.View.Forms;
 using NorlaDor.Alromex.Checkup2.Business.Configuration;
 using NorlaDor.Alromex.Checkup2.Common;
-using NorlaDor.Alromex.Checkup2.Common.Constants;
+using static NorlaDor.Alromex.Checkup2.Common.Constants;
 
 namespace NorlaDor.Alromex.Checkup2.App.View.Bridges
 {

@@ -9,7 +9,7 @@ using Business.DI;
 using Business.Model;
 using Business.Workflow.Interface;
 using Common;
-using Common.Constants;
+using static Common.Constants;
 using Forms;
 using Newtonsoft.Json;
 using UserControls.Settings;

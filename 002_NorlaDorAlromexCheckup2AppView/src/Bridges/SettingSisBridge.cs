@@ -4,7 +4,7 @@ using System;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
 using Common;
-using Common.Constants;
+using static Common.Constants;
 using Common.Util;
 using UserControls.Settings;
 

@@ -11,7 +11,7 @@ using NorlaDor.Alromex.Checkup2.App.View.UserControls.Settings;
 using NorlaDor.Alromex.Checkup2.Business.Configuration;
 using NorlaDor.Alromex.Checkup2.Business.Model;
 using NorlaDor.Alromex.Checkup2.Common;
-using NorlaDor.Alromex.Checkup2.Common.Constants;
+using static NorlaDor.Alromex.Checkup2.Common.Constants;
 
 namespace NorlaDor.Alromex.Checkup2.App.View.Bridges
 {

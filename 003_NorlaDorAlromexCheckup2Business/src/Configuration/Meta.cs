@@ -2,14 +2,14 @@ using NorlaDor.Alromex.Checkup2.Business.DI;
 using NorlaDor.Alromex.Checkup2.Business.Model;
 using NorlaDor.Alromex.Checkup2.Business.Service.Interface;
 using NorlaDor.Alromex.Checkup2.Common;
-using NorlaDor.Alromex.Checkup2.Common.Versions;
+using static NorlaDor.Alromex.Checkup2.Common.Versions;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using NorlaDor.Alromex.Checkup2.Common.Constants;
+using static NorlaDor.Alromex.Checkup2.Common.Constants;
 using NorlaDor.Alromex.Checkup2.Common.Util;
 
 namespace NorlaDor.Alromex.Checkup2.Business.Configuration

@@ -1,4 +1,4 @@
-using NorlaDor.Alromex.Checkup2.Business.Configuration.Meta;
+using static NorlaDor.Alromex.Checkup2.Business.Configuration.Meta;
 using NorlaDor.Alromex.Checkup2.Business.Model;
 using NorlaDor.Alromex.Checkup2.Common;
 using NorlaDor.Alromex.Checkup2.Common.Dic;

@@ -1,5 +1,5 @@
 using NorlaDor.Alromex.Checkup2.Business.Model;
-using NorlaDor.Alromex.Checkup2.Business.Model.OrderJson;
+using static NorlaDor.Alromex.Checkup2.Business.Model.OrderJson;
 using NorlaDor.Alromex.Checkup2.Common;
 using Newtonsoft.Json.Linq;
 using System;

@@ -1,10 +1,10 @@
 using System.Linq;
 using Newtonsoft.Json.Linq;
 using NorlaDor.Alromex.Checkup2.Business.Configuration;
-using NorlaDor.Alromex.Checkup2.Business.Configuration.Meta;
+using static NorlaDor.Alromex.Checkup2.Business.Configuration.Meta;
 using NorlaDor.Alromex.Checkup2.Business.Model;
 using NorlaDor.Alromex.Checkup2.Common;
-using NorlaDor.Alromex.Checkup2.Common.Constants;
+using static NorlaDor.Alromex.Checkup2.Common.Constants;
 using NorlaDor.Alromex.Checkup2.Common.Helper;
 using NorlaDor.Alromex.Checkup2.Common.Util;
 

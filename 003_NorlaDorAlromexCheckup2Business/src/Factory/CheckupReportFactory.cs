@@ -1,6 +1,5 @@
 using NorlaDor.Alromex.Checkup2.Business.Model;
 using NorlaDor.Alromex.Checkup2.Common;
-using NorlaDor.Alromex.Checkup2.Common.Extension;
 
 namespace NorlaDor.Alromex.Checkup2.Business.Factory
 {

@@ -1,6 +1,6 @@
 using NorlaDor.Alromex.Checkup2.Business.Model;
 using NorlaDor.Alromex.Checkup2.Common;
-using NorlaDor.Alromex.Checkup2.Common.Constants;
+using static NorlaDor.Alromex.Checkup2.Common.Constants;
 using NorlaDor.Alromex.Checkup2.Common.Helper;
 using NorlaDor.Alromex.Checkup2.Database.Database;
 
@@ -57,7 +57,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Factory
                 RecvMsg = (Common.수신여부)(patient1.RecvMsg ?? default(int)),
                 STemp = patient1.STemp == "1",
                 RegisteredDiseaseFlags = patient1.DisReg,
-                RegisteredDiseaseData = !string.IsNullOrWhiteSpace(patient1.DisRegData) ? patient1.DisRegData : new string('|', Encounter.DefaultDisRegSplitterCount),
+                RegisteredDiseaseData = !string.IsNullOrWhiteSpace(patient1.DisRegData) ? patient1.DisRegData : new string('|', Constants.Encounter.DefaultDisRegSplitterCount),
                 ITemp = (Common.보훈등급)(patient1.ITemp ?? default(int)),
                 StartDate = patient1.StartDate,
             };

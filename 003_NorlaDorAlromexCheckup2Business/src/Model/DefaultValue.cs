@@ -1,4 +1,4 @@
-using OrderJson;
+using static NorlaDor.Alromex.Checkup2.Business.Model.OrderJson;
 using System;
 using NorlaDor.Alromex.Checkup2.Common;
 

@@ -6,7 +6,7 @@ using System.Linq;
 using System.Printing;
 using System.Threading;
 using NorlaDor.Alromex.Checkup2.Common;
-using NorlaDor.Alromex.Checkup2.Common.Constants;
+using static NorlaDor.Alromex.Checkup2.Common.Constants;
 
 
 namespace NorlaDor.Alromex.Checkup2.Business.Util

@@ -7,7 +7,7 @@ using NorlaDor.Alromex.Checkup2.Business.Model;
 using NorlaDor.Alromex.Checkup2.Business.Model.CheckupResults;
 using NorlaDor.Alromex.Checkup2.Common;
 using NorlaDor.Alromex.Checkup2.Common.Helper;
-using NorlaDor.Alromex.Checkup2.Common.Versions;
+using static NorlaDor.Alromex.Checkup2.Common.Versions;
 
 namespace NorlaDor.Alromex.Checkup2.Business.Util {
     public static class CheckupViewerUtil {

@@ -8,10 +8,10 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using NorlaDor.Alromex.Checkup2.Business.Model;
 using NorlaDor.Alromex.Checkup2.Common;
-using NorlaDor.Alromex.Checkup2.Common.Constants;
+using static NorlaDor.Alromex.Checkup2.Common.Constants;
 using NorlaDor.Alromex.Checkup2.Common.Dic;
 using NorlaDor.Alromex.Checkup2.Common.Util;
-using NorlaDor.Alromex.Checkup2.Common.Versions;
+using static NorlaDor.Alromex.Checkup2.Common.Versions;
 // ReSharper disable StringIndexOfIsCultureSpecific.1
 // ReSharper disable SwitchStatementMissingSomeCases
 

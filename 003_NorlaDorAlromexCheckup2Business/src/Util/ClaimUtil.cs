@@ -9,9 +9,9 @@ using NorlaDor.Alromex.Checkup2.Business.Model.ClaimModel;
 using NorlaDor.Alromex.Checkup2.Business.Model.ClaimModel.ClaimSet;
 using NorlaDor.Alromex.Checkup2.Business.Model.ClaimModel.ClaimSet.Interface;
 using NorlaDor.Alromex.Checkup2.Common;
-using NorlaDor.Alromex.Checkup2.Common.Constants;
+using static NorlaDor.Alromex.Checkup2.Common.Constants;
 using NorlaDor.Alromex.Checkup2.Common.Helper;
-using NorlaDor.Alromex.Checkup2.Common.Versions;
+using static NorlaDor.Alromex.Checkup2.Common.Versions;
 
 using Messages = NorlaDor.Alromex.Checkup2.Common.Constants.Messages;
 using CheckupResults = NorlaDor.Alromex.Checkup2.Business.Model.CheckupResults;

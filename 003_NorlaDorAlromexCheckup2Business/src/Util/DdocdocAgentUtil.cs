@@ -5,7 +5,7 @@ using System.Net.Sockets;
 using System.Text;
 using NorlaDor.Alromex.Checkup2.Business.Model.DdocdocModel;
 using NorlaDor.Alromex.Checkup2.Common;
-using NorlaDor.Alromex.Checkup2.Common.Constants;
+using static NorlaDor.Alromex.Checkup2.Common.Constants;
 using NorlaDor.Alromex.Checkup2.Common.Helper;
 using NorlaDor.Alromex.Checkup2.Common.Util;
 

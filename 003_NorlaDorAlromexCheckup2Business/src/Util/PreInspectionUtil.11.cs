@@ -2,7 +2,7 @@ using NorlaDor.Alromex.Checkup2.Business.Model;
 using NorlaDor.Alromex.Checkup2.Business.Model.CheckupResults;
 using NorlaDor.Alromex.Checkup2.Common;
 using NorlaDor.Alromex.Checkup2.Common.Helper;
-using NorlaDor.Alromex.Checkup2.Common.Constants;
+using static NorlaDor.Alromex.Checkup2.Common.Constants;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,7 +1,7 @@
 using NorlaDor.Alromex.Checkup2.Business.Model;
 using System.Collections.Generic;
 using NorlaDor.Alromex.Checkup2.Business.Model.CheckupResults;
-using NorlaDor.Alromex.Checkup2.Common.Constants;
+using static NorlaDor.Alromex.Checkup2.Common.Constants;
 using System;
 using NorlaDor.Alromex.Checkup2.Common;
 using NorlaDor.Alromex.Checkup2.Common.Helper;

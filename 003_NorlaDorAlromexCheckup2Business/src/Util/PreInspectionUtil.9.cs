@@ -4,9 +4,8 @@ using System.Linq;
 using NorlaDor.Alromex.Checkup2.Business.Model.CheckupResults;
 using NorlaDor.Alromex.Checkup2.Business.Model;
 using NorlaDor.Alromex.Checkup2.Common;
-using NorlaDor.Alromex.Checkup2.Common.Constants;
+using static NorlaDor.Alromex.Checkup2.Common.Constants;
 using NorlaDor.Alromex.Checkup2.Common.Helper;
-using NorlaDor.Alromex.Checkup2.Common.Log;
 
 namespace NorlaDor.Alromex.Checkup2.Business.Util
 {

@@ -7,7 +7,6 @@ using NorlaDor.Alromex.Checkup2.Business.Model.CheckupResults;
 using NorlaDor.Alromex.Checkup2.Business.Model.ReferenceModel;
 using NorlaDor.Alromex.Checkup2.Business.Workflow.Interface;
 using NorlaDor.Alromex.Checkup2.Business.Factory;
-using NorlaDor.Alromex.Checkup2.Common.Extension;
 
 namespace NorlaDor.Alromex.Checkup2.Business.Util
 {

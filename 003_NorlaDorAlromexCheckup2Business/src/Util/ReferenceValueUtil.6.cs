@@ -6,13 +6,11 @@ using NorlaDor.Alromex.Checkup2.Business.Model.CheckupResults;
 using NorlaDor.Alromex.Checkup2.Business.Model.ReferenceModel;
 using NorlaDor.Alromex.Checkup2.Business.Workflow.Interface;
 using NorlaDor.Alromex.Checkup2.Common;
-using NorlaDor.Alromex.Checkup2.Common.Business;
-using NorlaDor.Alromex.Checkup2.Common.Constants;
+using static NorlaDor.Alromex.Checkup2.Common.Constants;
 using NorlaDor.Alromex.Checkup2.Common.Dic;
 using NorlaDor.Alromex.Checkup2.Common.Helper;
 using NorlaDor.Alromex.Checkup2.Common.Util;
 using NorlaDor.Alromex.Checkup2.Database;
-using NorlaDor.Alromex.Checkup2.Database.Repository.Interface;
 
 namespace NorlaDor.Alromex.Checkup2.Business.Util
 {

@@ -5,7 +5,7 @@ using NorlaDor.Alromex.Checkup2.Business.Model;
 using NorlaDor.Alromex.Checkup2.Business.Service.Interface;
 using NorlaDor.Alromex.Checkup2.Business.Workflow.Interface;
 using NorlaDor.Alromex.Checkup2.Common;
-using NorlaDor.Alromex.Checkup2.Common.Constants;
+using static NorlaDor.Alromex.Checkup2.Common.Constants;
 using NorlaDor.Alromex.Checkup2.Common.Helper;
 
 namespace NorlaDor.Alromex.Checkup2.Business.Workflow

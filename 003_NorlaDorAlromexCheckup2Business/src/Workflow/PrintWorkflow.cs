@@ -6,7 +6,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Workflow
 
     using Newtonsoft.Json;
 
-    using NorlaDor.Alromex.Checkup2.Business.Configuration.Meta;
+    using static NorlaDor.Alromex.Checkup2.Business.Configuration.Meta;
     using NorlaDor.Alromex.Checkup2.Business.DI;
     using NorlaDor.Alromex.Checkup2.Business.Factory.Print;
     using NorlaDor.Alromex.Checkup2.Business.Model;
@@ -16,11 +16,12 @@ namespace NorlaDor.Alromex.Checkup2.Business.Workflow
     using NorlaDor.Alromex.Checkup2.Business.Util;
     using NorlaDor.Alromex.Checkup2.Business.Workflow.Interface;
     using NorlaDor.Alromex.Checkup2.Common;
-    using NorlaDor.Alromex.Checkup2.Common.Constants;
-    using NorlaDor.Alromex.Checkup2.Common.Constants.Programs;
+    using static NorlaDor.Alromex.Checkup2.Common.Constants;
+    using static NorlaDor.Alromex.Checkup2.Common.Constants.Programs;
     using NorlaDor.Alromex.Checkup2.Common.Dic;
     using NorlaDor.Alromex.Checkup2.Common.Helper;
     using NorlaDor.Alromex.Checkup2.Common.Util;
+    using AddressZone = NorlaDor.Alromex.Checkup2.Business.Model.AddressZone;
 
     /// <summary>
     /// Builds the print models for the checkup list, the result record sheet and the result
@@ -94,7 +95,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Workflow
                     {
                         ID = this.GetPatientAddressPosId(),
                         UserID = FOptionKeys.Finale,
-                        Module = NorlaDor.Alromex.Checkup2.Common.Constants.Programs.ProgramInfo.EnglishName,
+                        Module = global::NorlaDor.Alromex.Checkup2.Common.Constants.Programs.ProgramInfo.EnglishName,
                         Key = "AddressZone",
                         Value = addressZoneJson,
                         Type = UserSettingTypes.JsonNotEncrypted,

@@ -10,8 +10,8 @@ namespace NorlaDor.Alromex.Checkup2.Business.Workflow
     using NorlaDor.Alromex.Checkup2.Business.Service.Interface;
     using NorlaDor.Alromex.Checkup2.Business.Workflow.Interface;
     using NorlaDor.Alromex.Checkup2.Common;
-    using NorlaDor.Alromex.Checkup2.Common.Constants;
-    using NorlaDor.Alromex.Checkup2.Common.Constants.Programs;
+    using static NorlaDor.Alromex.Checkup2.Common.Constants;
+    using static NorlaDor.Alromex.Checkup2.Common.Constants.Programs;
     using NorlaDor.Alromex.Checkup2.Common.Helper;
     using NorlaDor.Alromex.Checkup2.Common.Util;
 

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using NorlaDor.Alromex.Checkup2.Common.Constants;
+using static NorlaDor.Alromex.Checkup2.Common.Constants;
 using NorlaDor.Alromex.Checkup2.Database.Database;
 using NorlaDor.Alromex.Checkup2.Database.DAO.Interface;
 using NorlaDor.Alromex.Checkup2.Database.Factory;

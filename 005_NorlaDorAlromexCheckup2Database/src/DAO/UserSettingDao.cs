@@ -4,7 +4,6 @@ using NorlaDor.Alromex.Checkup2.Database.Factory;
 using NorlaDor.Alromex.Checkup2.Database.Model;
 using NorlaDor.Alromex.Checkup2.Database.Util;
 using System.Collections.Generic;
-using NorlaDor.Alromex.Checkup2.DAO;
 
 namespace NorlaDor.Alromex.Checkup2.Database.DAO
 {

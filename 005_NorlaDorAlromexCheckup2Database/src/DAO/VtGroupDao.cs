@@ -5,7 +5,6 @@ using NorlaDor.Alromex.Checkup2.Database.Model;
 using NorlaDor.Alromex.Checkup2.Database.Util;
 using System.Collections.Generic;
 using System.Linq;
-using NorlaDor.Alromex.Checkup2.DAO;
 
 namespace NorlaDor.Alromex.Checkup2.Database.DAO
 {

@@ -3,7 +3,6 @@ using NorlaDor.Alromex.Checkup2.Database.Database;
 using NorlaDor.Alromex.Checkup2.Database.Factory;
 using NorlaDor.Alromex.Checkup2.Database.Model;
 using NorlaDor.Alromex.Checkup2.Database.Util;
-using NorlaDor.Alromex.Checkup2.DAO;
 using System.Collections.Generic;
 using System;
 

@@ -1,7 +1,7 @@
 using System;
 
 using NorlaDor.Alromex.Checkup2.Common;
-using NorlaDor.Alromex.Checkup2.Common.Constants;
+using static NorlaDor.Alromex.Checkup2.Common.Constants;
 
 namespace NorlaDor.Alromex.Checkup2.Database.Model
 {

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using NorlaDor.Alromex.Checkup2.App.Properties;
 using NorlaDor.Alromex.Checkup2.App.View.Bridges;
 using NorlaDor.Alromex.Checkup2.Common;
-using NorlaDor.Alromex.Checkup2.Common.Constants;
+using static NorlaDor.Alromex.Checkup2.Common.Constants;
 
 namespace NorlaDor.Alromex.Checkup2.App.View.UserControls.Settings
 {

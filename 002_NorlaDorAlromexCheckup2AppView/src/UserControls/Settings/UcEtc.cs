@@ -7,14 +7,12 @@ using System.Drawing.Printing;
 using System.IO;
 using System.Windows.Forms;
 using NorlaDor.Alromex.Checkup2.App.View.Forms;
-using NorlaDor.Alromex.Checkup2.App.View.Helper;
 using NorlaDor.Alromex.Checkup2.Business.DI;
 using NorlaDor.Alromex.Checkup2.Business.Model;
 using NorlaDor.Alromex.Checkup2.Business.Workflow.Interface;
 using NorlaDor.Alromex.Checkup2.Common;
-using NorlaDor.Alromex.Checkup2.Common.Constants;
+using static NorlaDor.Alromex.Checkup2.Common.Constants;
 using NorlaDor.Alromex.Checkup2.Common.Util;
-using NorlaDor.Alromex.Checkup2.Database.Constant;
 
 namespace NorlaDor.Alromex.Checkup2.App.View.UserControls.Settings
 {

@@ -8,7 +8,7 @@ using NorlaDor.Alromex.Checkup2.Common.Helper;
 using NorlaDor.Alromex.Checkup2.Business.Model.CheckupResults;
 using NorlaDor.Alromex.Checkup2.Business.Model.ClaimModel;
 using NorlaDor.Alromex.Checkup2.Business.Util;
-using NorlaDor.Alromex.Checkup2.Common.Constants;
+using static NorlaDor.Alromex.Checkup2.Common.Constants;
 using CancerModel = NorlaDor.Alromex.Checkup2.Business.Model.ClaimModel.Cancer;
 
 #endregion

@@ -1,7 +1,7 @@
 using System;
 using NorlaDor.Alromex.Checkup2.Business.Model;
 using NorlaDor.Alromex.Checkup2.Business.Util;
-using NorlaDor.Alromex.Checkup2.Common.Constants;
+using static NorlaDor.Alromex.Checkup2.Common.Constants;
 using NorlaDor.Alromex.Checkup2.Common.Util;
 
 namespace NorlaDor.Alromex.Checkup2.Business.Factory.Claim

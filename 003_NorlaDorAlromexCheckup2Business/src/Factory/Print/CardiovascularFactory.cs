@@ -1,5 +1,4 @@
 using NorlaDor.Alromex.Checkup2.Business.Configuration;
-using NorlaDor.Alromex.Checkup2.Business.Factory.BasicInformation;
 using NorlaDor.Alromex.Checkup2.Business.Model;
 using NorlaDor.Alromex.Checkup2.Common;
 using NorlaDor.Alromex.Checkup2.Business.Model.CheckupResults;

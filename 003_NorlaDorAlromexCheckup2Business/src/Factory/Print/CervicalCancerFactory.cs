@@ -5,7 +5,7 @@ using Newtonsoft.Json;
 using NorlaDor.Alromex.Checkup2.Business.Configuration;
 using NorlaDor.Alromex.Checkup2.Business.Model;
 using NorlaDor.Alromex.Checkup2.Common;
-using NorlaDor.Alromex.Checkup2.Common.Constants;
+using static NorlaDor.Alromex.Checkup2.Common.Constants;
 using NorlaDor.Alromex.Checkup2.Common.Helper;
 using ResultModel = NorlaDor.Alromex.Checkup2.Business.Model.CheckupResults;
 using PrintModel = NorlaDor.Alromex.Checkup2.Business.Model.PrintModel;

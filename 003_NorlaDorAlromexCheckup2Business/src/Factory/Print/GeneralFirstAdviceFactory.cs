@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using NorlaDor.Alromex.Checkup2.Common;
-using NorlaDor.Alromex.Checkup2.Common.Constants;
+using static NorlaDor.Alromex.Checkup2.Common.Constants;
 using NorlaDor.Alromex.Checkup2.Common.Dic;
 using NorlaDor.Alromex.Checkup2.Common.Helper;
 using NorlaDor.Alromex.Checkup2.Business.Model;

@@ -6,8 +6,8 @@ using NorlaDor.Alromex.Checkup2.Business.Model.CheckupResults;
 using NorlaDor.Alromex.Checkup2.Business.Model.PrintModel;
 using NorlaDor.Alromex.Checkup2.Business.Util;
 using NorlaDor.Alromex.Checkup2.Common;
-using NorlaDor.Alromex.Checkup2.Common.Constants;
-using NorlaDor.Alromex.Checkup2.Common.Dic.TypeValue;
+using static NorlaDor.Alromex.Checkup2.Common.Constants;
+using static NorlaDor.Alromex.Checkup2.Common.Dic.TypeValue;
 using NorlaDor.Alromex.Checkup2.Common.Helper;
 
 namespace NorlaDor.Alromex.Checkup2.Business.Factory.Print

@@ -8,7 +8,7 @@ using NorlaDor.Alromex.Checkup2.Business.Model.CheckupResults;
 using NorlaDor.Alromex.Checkup2.Business.Model.PrintModel;
 using NorlaDor.Alromex.Checkup2.Business.Util;
 using NorlaDor.Alromex.Checkup2.Common;
-using NorlaDor.Alromex.Checkup2.Common.Constants;
+using static NorlaDor.Alromex.Checkup2.Common.Constants;
 using static NorlaDor.Alromex.Checkup2.Common.Helper.StringHelper;
 
 namespace NorlaDor.Alromex.Checkup2.Business.Factory.Print

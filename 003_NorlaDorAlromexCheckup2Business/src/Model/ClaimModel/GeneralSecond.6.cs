@@ -1,5 +1,4 @@
 using NorlaDor.Alromex.Checkup2.Business.Attribute;
-using NorlaDor.Alromex.Checkup2.Business.Helpers;
 using NorlaDor.Alromex.Checkup2.Common;
 
 namespace NorlaDor.Alromex.Checkup2.Business.Model.ClaimModel

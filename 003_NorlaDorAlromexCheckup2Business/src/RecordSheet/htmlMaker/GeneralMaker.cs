@@ -1,11 +1,8 @@
 using System;
 using System.Linq;
-using System.Web;
-using System.Web.Hosting;
 using Newtonsoft.Json;
 using NorlaDor.Alromex.Checkup2.Business.Model;
 using NorlaDor.Alromex.Checkup2.Business.Model.CheckupResults;
-using NorlaDor.Alromex.Checkup2.Common.Library;
 
 namespace NorlaDor.Alromex.Checkup2.Business.RecordSheet.htmlMaker
 {

@@ -4,14 +4,12 @@ using Newtonsoft.Json;
 using NorlaDor.Alromex.Checkup2.Business.Configuration;
 using NorlaDor.Alromex.Checkup2.Business.Model;
 using NorlaDor.Alromex.Checkup2.Business.Model.CheckupResults;
-using NorlaDor.Alromex.Checkup2.Business.Model.Lists;
 using NorlaDor.Alromex.Checkup2.Business.Util;
 using NorlaDor.Alromex.Checkup2.Common;
-using NorlaDor.Alromex.Checkup2.Common.Constants;
+using static NorlaDor.Alromex.Checkup2.Common.Constants;
 using NorlaDor.Alromex.Checkup2.Common.Dic;
 using NorlaDor.Alromex.Checkup2.Common.Helper;
 using NorlaDor.Alromex.Checkup2.Common.Util;
-using NorlaDor.Alromex.Checkup2.Common.Values;
 
 namespace NorlaDor.Alromex.Checkup2.Business.RecordSheet.htmlMaker
 {

@@ -7,7 +7,7 @@ using NorlaDor.Alromex.Checkup2.Business.Model;
 using NorlaDor.Alromex.Checkup2.Business.Model.CheckupResults;
 using NorlaDor.Alromex.Checkup2.Business.Util;
 using NorlaDor.Alromex.Checkup2.Common;
-using NorlaDor.Alromex.Checkup2.Common.Constants;
+using static NorlaDor.Alromex.Checkup2.Common.Constants;
 using NorlaDor.Alromex.Checkup2.Common.Util;
 namespace NorlaDor.Alromex.Checkup2.Business.RecordSheet.htmlMaker
 {

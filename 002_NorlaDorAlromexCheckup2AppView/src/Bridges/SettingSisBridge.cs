@@ -49,4 +49,24 @@ public class SettingSisBridge
             LogService.Instance.Error(e);
         }
     }
+
+    /// <summary>
+    /// 청구연동 설정 저장: the page sends the whole SisSetting; it is kept encrypted.
+    /// </summary>
+    public bool SaveSisSetting(string sisSettingJson)
+    {
+        try
+        {
+            Business.DI.DependencyResolver.Get<Business.Workflow.Interface.IUserSettingWorkflow>()
+                .SaveSisSetting(Newtonsoft.Json.JsonConvert.DeserializeObject<Business.Model.SisSetting>(sisSettingJson));
+            Forms.FormAlert.Instance.ShowAlert(Messages.SaveCompleted, AlertType.Success);
+            return true;
+        }
+        catch (Exception e)
+        {
+            LogService.Instance.Error(e);
+            Forms.FormAlert.Instance.ShowAlert(Messages.SaveError, AlertType.Error);
+            return false;
+        }
+    }
 }

@@ -129,6 +129,32 @@ namespace NorlaDor.Alromex.Checkup2.App.View.Bridges
             formLoading.Show();
         }
 
+        /// <summary>
+        /// 이메일 발송 설정 저장. Settings in use must pass CheckSmtpSetting; settings switched off are
+        /// kept as they are.
+        /// </summary>
+        public bool SaveSmtpSetting(string smtpSettingJson)
+        {
+            try
+            {
+                var smtpSetting = JsonConvert.DeserializeObject<SmtpSetting>(smtpSettingJson);
+                if (smtpSetting.IsUseSmtp && !_ucSmtp.CheckSmtpSetting(smtpSetting))
+                {
+                    return false;
+                }
+
+                Business.DI.DependencyResolver.Get<Business.Workflow.Interface.IUserSettingWorkflow>().SaveSmtpSetting(smtpSetting);
+                FormAlert.Instance.ShowAlert(Constants.Messages.SaveCompleted, AlertType.Success);
+                return true;
+            }
+            catch (Exception e)
+            {
+                LogService.Instance.Error(e);
+                FormAlert.Instance.ShowAlert(Constants.Messages.SaveError, AlertType.Error);
+                return false;
+            }
+        }
+
         public void OpenFormHowToSetSmtpSetting()
         {
             FormHowToSetSmtp formHowToSetSmtp = new FormHowToSetSmtp();

@@ -28,7 +28,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
         /// This maps a code ID to an enum member by the code's Name. Only codes that have a GroupID
         /// are mapped, and an unknown ID or a root code returns the enum's None or default value.
         /// </summary>
-        public static T GetEnum<T>(int codeId) where T : struct, IConvertible
+        public static T GetEnum<T>(this int codeId) where T : struct, IConvertible
         {
             if (!typeof(T).IsEnum)
             {
@@ -155,7 +155,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
         /// </summary>
         /// <param name="generalQuestionnaire"></param>
         /// <returns></returns>
-        public static double GetWeekAvgDrink(GeneralQuestionnaire generalQuestionnaire)
+        public static double GetWeekAvgDrink(this GeneralQuestionnaire generalQuestionnaire)
         {
             // There is no null check here, unlike GetAvgDrink, so a null questionnaire throws. The
             // result is the average drinks per occasion multiplied by the occasions per week from
@@ -169,7 +169,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
         /// </summary>
         /// <param name="generalQuestionnaire"></param>
         /// <returns></returns>
-        public static double GetMaxDrink(GeneralQuestionnaire generalQuestionnaire)
+        public static double GetMaxDrink(this GeneralQuestionnaire generalQuestionnaire)
         {
             if (generalQuestionnaire == null)
             {
@@ -192,7 +192,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
         /// <param name="sex"></param>
         /// <param name="age"></param>
         /// <returns></returns>
-        public static bool GetIsOverDrinking(GeneralQuestionnaire generalQuestionnaire, 성별 sex, int age)
+        public static bool GetIsOverDrinking(this GeneralQuestionnaire generalQuestionnaire, 성별 sex, int age)
         {
             var weekAvgDrink = GetWeekAvgDrink(generalQuestionnaire);
 
@@ -231,7 +231,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
         /// <param name="generalQuestionnaire"></param>
         /// <param name="sex"></param>
         /// <returns></returns>
-        public static bool GetIsHeavyDrinking(GeneralQuestionnaire generalQuestionnaire, 성별 sex)
+        public static bool GetIsHeavyDrinking(this GeneralQuestionnaire generalQuestionnaire, 성별 sex)
         {
             var maxDrink = GetMaxDrink(generalQuestionnaire);
             bool result = false;

@@ -341,7 +341,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
             return checkupResult?.Results;
         }
 
-        public static T GetCheckupResult<T>(Business.Model.Checkup checkup, CheckupResultCategoryDetailTypes checkupResultCategoryDetailType = CheckupResultCategoryDetailTypes.Unknown)
+        public static T GetCheckupResult<T>(this Business.Model.Checkup checkup, CheckupResultCategoryDetailTypes checkupResultCategoryDetailType = CheckupResultCategoryDetailTypes.Unknown)
         {
             // With no category given, it is found from T's class name through the name-to-category
             // table. A type missing from that table throws instead of reading the wrong result.
@@ -687,7 +687,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
                 && noticeDate >= judgmentDate;
         }
 
-        public static DateTime GetCheckupResultDate(Business.Model.CheckupResult checkupResult, bool isJudgmentDate, ColorectalTypes colorectalType = ColorectalTypes.Result)
+        public static DateTime GetCheckupResultDate(Business.Model.CheckupResult checkupResult, bool isJudgmentDate = false, ColorectalTypes colorectalType = ColorectalTypes.Result)
         {
             string resultDate = "";
             switch (checkupResult.CategoryDetailType)

@@ -242,8 +242,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
         /// medicaid type. Others get the national type when a health center is set, and the plain
         /// cancer type otherwise.
         /// </summary>
-        public static Func<Checkup, CheckupDetailTypes[], string> GetCancerClaimType =
-            (checkup, checkupDetailTypes) =>
+        public static string GetCancerClaimType(Checkup checkup, params CheckupDetailTypes[] checkupDetailTypes) =>
                 !checkupDetailTypes.Any(checkupDetailType => checkup.CheckupDetails.Contains(checkupDetailType))
                     ? Literals.NotClaim //청구 없음 
                     : !checkup.Patient.UDept.In(보험구분.Medicaid1, 보험구분.Medicaid2)

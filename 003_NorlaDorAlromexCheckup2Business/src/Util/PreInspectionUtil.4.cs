@@ -13,7 +13,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
     /// Rules never throw on unparsable numbers; a value that does not parse simply skips the
     /// numeric condition.
     /// </summary>
-    public static class PreInspectionUtil
+    public static partial class PreInspectionUtil
     {
         #region 고지혈증
 

@@ -18,12 +18,6 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
 {
     public static partial class ReferenceValueUtil
     {
-        #region static fileds
-
-        private static readonly ICheckupReferenceValueWorkflow CheckupReferenceValueWorkflow;
-
-        #endregion
-
         #region static methods
 
         /// <summary>

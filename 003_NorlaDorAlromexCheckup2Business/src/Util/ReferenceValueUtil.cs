@@ -735,94 +735,95 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
         {
             ReferenceResultTypes referenceResultTypes = ReferenceResultTypes.Empty;
 
-            // Each case label is produced with nameof on the Checkup property. Renaming a property
-            // therefore keeps the match, but callers must pass that exact property name as id.
+            // Each case label is produced with nameof on the GeneralFirst result property. Renaming
+            // a property therefore keeps the match, but callers must pass that exact property name
+            // as id.
             switch (id)
             {
                 //신체계측 - 허리둘레
-                case nameof(checkup.PhysicalWaist):
+                case nameof(Model.CheckupResults.GeneralFirst.PhysicalWaist):
                     referenceResultTypes = GetWaistResult(checkup, value);
                     break;
                 //신체계측 - BMI
-                case nameof(checkup.PhysicalBMI):
+                case nameof(Model.CheckupResults.GeneralFirst.PhysicalBMI):
                     referenceResultTypes = GetBMIResult(checkup, value);
                     break;
                 // 신체계측 - 혈압 수축기
-                case nameof(checkup.PhysicalMaxBloodPressure):
+                case nameof(Model.CheckupResults.GeneralFirst.PhysicalMaxBloodPressure):
                     referenceResultTypes = GetMaxBloodPressureResult(checkup, value);
                     break;
                 // 신체계측 - 혈압 이완기
-                case nameof(checkup.PhysicalMinBloodPressure):
+                case nameof(Model.CheckupResults.GeneralFirst.PhysicalMinBloodPressure):
                     referenceResultTypes = GetMinBloodPressureResult(checkup, value);
                     break;
                 // 뇨 검사
-                case nameof(checkup.Uroscopy):
+                case nameof(Model.CheckupResults.GeneralFirst.Uroscopy):
                     // The urine test result is rated from the value alone, without reading the
                     // checkup date or the patient.
                     referenceResultTypes = GetUroscopyResult(value);
                     break;
                 // 혈색소
-                case nameof(checkup.BloodHemoglobin):
+                case nameof(Model.CheckupResults.GeneralFirst.BloodHemoglobin):
                     referenceResultTypes = GetHemoglobinResult(checkup, value);
                     break;
                 // 공복혈당
-                case nameof(checkup.BloodFastingBloodSugar):
+                case nameof(Model.CheckupResults.GeneralFirst.BloodFastingBloodSugar):
                     referenceResultTypes = GetFastingBloodSugarResult(checkup, value);
                     break;
                 // 총 콜레스테롤
-                case nameof(checkup.BloodTotalCholesterol):
+                case nameof(Model.CheckupResults.GeneralFirst.BloodTotalCholesterol):
                     referenceResultTypes = GetTotalCholesterolResult(checkup, value);
                     break;
                 // 중성지방
-                case nameof(checkup.BloodTriglycerides):
+                case nameof(Model.CheckupResults.GeneralFirst.BloodTriglycerides):
                     referenceResultTypes = GetTriglycerideResult(checkup, value);
                     break;
                 // HDL - 콜레스테롤
-                case nameof(checkup.BloodHDLCholesterol):
+                case nameof(Model.CheckupResults.GeneralFirst.BloodHDLCholesterol):
                     referenceResultTypes = GetHDLCholesterolResult(checkup, value);
                     break;
                 // LDL - 콜레스테롤
-                case nameof(checkup.BloodLDLCholesterol):
+                case nameof(Model.CheckupResults.GeneralFirst.BloodLDLCholesterol):
                     referenceResultTypes = GetLDLCholesterolResult(checkup, value);
                     break;
                 // 혈청크레아틴
-                case nameof(checkup.BloodSerumCreatinine):
+                case nameof(Model.CheckupResults.GeneralFirst.BloodSerumCreatinine):
                     referenceResultTypes = GetSerumCreatinineResult(checkup, value);
                     break;
                 // AST
-                case nameof(checkup.BloodAST):
+                case nameof(Model.CheckupResults.GeneralFirst.BloodAST):
                     referenceResultTypes = GetASTResult(checkup, value);
                     break;
                 // ALT
-                case nameof(checkup.BloodALT):
+                case nameof(Model.CheckupResults.GeneralFirst.BloodALT):
                     referenceResultTypes = GetALTResult(checkup, value);
                     break;
                 // GTP
-                case nameof(checkup.BloodGTP):
+                case nameof(Model.CheckupResults.GeneralFirst.BloodGTP):
                     referenceResultTypes = GetGTPResult(checkup, value);
                     break;
                 // eGFR
-                case nameof(checkup.BloodEGFR):
+                case nameof(Model.CheckupResults.GeneralFirst.BloodEGFR):
                     referenceResultTypes = GetEGFRResult(checkup, value);
                     break;
                 // 다리근력
-                case nameof(checkup.OldManBodyLegExam):
+                case nameof(Model.CheckupResults.GeneralFirst.OldManBodyLegExam):
                     referenceResultTypes = GetElderLegExamResult(checkup, value);
                     break;
                 // 눈 감았을 때
-                case nameof(checkup.OldManBodyBalanceResult_CloseEye):
+                case nameof(Model.CheckupResults.GeneralFirst.OldManBodyBalanceResult_CloseEye):
                     referenceResultTypes = GetElderBodyBalanceCloseEyeResult(checkup, value);
                     break;
                 // 눈 뜨고 있을 때
-                case nameof(checkup.OldManBodyBalanceResult_OpenEye):
+                case nameof(Model.CheckupResults.GeneralFirst.OldManBodyBalanceResult_OpenEye):
                     referenceResultTypes = GetElderBodyBalanceOpenEyeResult(checkup, value);
                     break;
                 // 골밀도
-                case nameof(checkup.BoneDensityResultType1):
+                case nameof(Model.CheckupResults.GeneralFirst.BoneDensityResultType1):
                     referenceResultTypes = GetBoneDensityResult(value);
                     break;
                 // 골밀도
-                case nameof(checkup.BoneDensityResultType2):
+                case nameof(Model.CheckupResults.GeneralFirst.BoneDensityResultType2):
                     referenceResultTypes = GetBoneDensityResult(value);
                     break;
             }

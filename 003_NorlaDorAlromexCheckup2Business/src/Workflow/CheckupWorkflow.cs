@@ -329,7 +329,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Workflow
                     EncounterYear = checkup.EncounterYear,
                     VisitNumber = checkup.VisitNumber,
                     ReportType = (CheckupReportType)reportType,
-                    HtmlData = Convert.ToBase64String(Encoding.Unicode.GetBytes(RecordSheetMaker.GetHtml(checkup, isIncludeAnswer: true, checkupDetail: checkupDetailTypes, isRegiNumMasking: isRegiNumMasking).ToCharArray())), /*리포트 DB 저장용 : 인코딩 처리*/
+                    HtmlData = Convert.ToBase64String(Encoding.Unicode.GetBytes(RecordSheetMaker.GetHtml(checkup, isPrintStamp: true, checkupDetailTypes: checkupDetailTypes, isRegiNumMasking: isRegiNumMasking).ToCharArray())), /*리포트 DB 저장용 : 인코딩 처리*/
                 };
 
                 _checkupReportService.Save(checkupReport);

@@ -21,7 +21,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Factory.Claim
         /// <param name="checkup">수검정보</param>
         /// <param name="cancerQuestionnaire">암설문정보</param>
         /// <returns>청구 데이터</returns>
-        public static ClaimModel.CancerQuestionnaire GetCancerQuestionnaireClaimModel(Model.Checkup checkup, CancerQuestionnaire cancerQuestionnaire)
+        public static Model.ClaimModel.CancerQuestionnaire GetCancerQuestionnaireClaimModel(Model.Checkup checkup, CancerQuestionnaire cancerQuestionnaire)
         {
             // A missing questionnaire yields null instead of an empty claim record, so callers
             // must check the result before writing it out. This is the only guard in the method.
@@ -30,7 +30,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Factory.Claim
             if (cancerQuestionnaire == null)
                 return null;
 
-            return new ClaimModel.CancerQuestionnaire
+            return new Model.ClaimModel.CancerQuestionnaire
             {
                 ClaimFileType = "4",
                 BusinessYear = checkup.CheckupYear.ToString(),

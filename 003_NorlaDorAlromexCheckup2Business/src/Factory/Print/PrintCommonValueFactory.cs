@@ -33,7 +33,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Factory.Print
                 HeaderText = $@"[{Meta.Hospital.Name}({Meta.Hospital.Telephone})] {checkup.Patient.Name}({checkup.Patient.Birthday:yyMMdd})",
                 HospitalNameId = Meta.Hospital.Name + " (요양기관번호 " + Meta.Hospital.ID + ")",
                 PatientName = checkup.Patient.Name,
-                ResidentRegistrationNumber = RegistrationNumberMasking(checkup.Patient.ResidentRegistrationNumber),
+                ResidentRegistrationNumber = checkup.Patient.ResidentRegistrationNumber.RegistrationNumberMasking(),
                 PatientSex = (checkup.Patient.Gender == 성별.남 ? "남성" : "여성"),
                 PatientAge = $"{GlobalUtil.GetAgeOnly(checkup.Patient.Birthday, checkup.CheckupDate)}세",
                 AvocadoText = checkup.Patient.Name + "/" + checkup.Patient.Mobile + "/" + checkup.Patient.Email,

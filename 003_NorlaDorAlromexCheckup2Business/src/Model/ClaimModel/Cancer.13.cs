@@ -3,7 +3,7 @@ using NorlaDor.Alromex.Checkup2.Common;
 
 namespace NorlaDor.Alromex.Checkup2.Business.Model.ClaimModel
 {
-    public class Cancer
+    public partial class Cancer
     {
 
         #region 2020년도, 2021년도, 2022년도, 2023년도, 2024년도, 2025년도

@@ -5,7 +5,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Model.ClaimModel {
     /// <summary>
     /// 암검사목록
     /// </summary>
-    public class Cancer {
+    public partial class Cancer {
         /// <summary>
         /// Each Edi attribute ties this property to one format version and a fixed position, here 1
         /// and 4. Moving a screening means changing the position in every year's attribute.

@@ -12,7 +12,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Model.ClaimModel
     /// still left between 179 and 181. Positions run in ascending order of declaration from 157 to
     /// 187. Properties without an attribute get no position in any format.
     /// </summary>
-    public class GeneralSecond
+    public partial class GeneralSecond
     {
         //recv = 157, skip = 1
         [Edi("20200101", 1d, 157, ClaimFormatTypes.None, false)]

@@ -90,22 +90,22 @@ namespace NorlaDor.Alromex.Checkup2.Business.RecordSheet.htmlMaker
             var image = GetImage(breastCancer);
             // Each site text is the bracketed list of reading-opinion numbers ticked for that
             // site, for example "(2,10)". It is "()" when none are ticked.
-            var rightSuperolateralLesion = GetOpinion(nameof(breastCancer.RightSuperolateralLesion), breastCancer);
-            var rightSuperomedialLesion = GetOpinion(nameof(breastCancer.RightSuperomedialLesion), breastCancer);
-            var rightInferolateralLesion = GetOpinion(nameof(breastCancer.RightInferolateralLesion), breastCancer);
-            var rightInferomedialLesion = GetOpinion(nameof(breastCancer.RightInferomedialLesion), breastCancer);
-            var rightUnderMammillaLesion = GetOpinion(nameof(breastCancer.RightUnderMammillaLesion), breastCancer);
-            var rightAxillaLesion = GetOpinion(nameof(breastCancer.RightAxillaLesion), breastCancer);
+            var rightSuperolateralLesion = GetOpinion("RightSuperolateralLesion", breastCancer);
+            var rightSuperomedialLesion = GetOpinion("RightSuperomedialLesion", breastCancer);
+            var rightInferolateralLesion = GetOpinion("RightInferolateralLesion", breastCancer);
+            var rightInferomedialLesion = GetOpinion("RightInferomedialLesion", breastCancer);
+            var rightUnderMammillaLesion = GetOpinion("RightUnderMammillaLesion", breastCancer);
+            var rightAxillaLesion = GetOpinion("RightAxillaLesion", breastCancer);
             // For the "other" site the bracket holds the free-text entries instead of opinion
             // numbers. The flag picks the right-side or the left-side write fields.
-            var rightEtcLesion = GetEtcLesion(breastCancer, nameof(breastCancer.RightEtcLesion), true);
-            var leftSuperolateralLesion = GetOpinion(nameof(breastCancer.LeftSuperolateralLesion), breastCancer);
-            var leftSuperomedialLesion = GetOpinion(nameof(breastCancer.LeftSuperomedialLesion), breastCancer);
-            var leftInferolateralLesion = GetOpinion(nameof(breastCancer.LeftInferolateralLesion), breastCancer);
-            var leftInferomedialLesion = GetOpinion(nameof(breastCancer.LeftInferomedialLesion), breastCancer);
-            var leftUnderMammillaLesion = GetOpinion(nameof(breastCancer.LeftUnderMammillaLesion), breastCancer);
-            var leftAxillaLesion = GetOpinion(nameof(breastCancer.LeftAxillaLesion), breastCancer);
-            var leftEtcLesion = GetEtcLesion(breastCancer, nameof(breastCancer.LeftEtcLesion), false);
+            var rightEtcLesion = GetEtcLesion(breastCancer, "RightEtcLesion", true);
+            var leftSuperolateralLesion = GetOpinion("LeftSuperolateralLesion", breastCancer);
+            var leftSuperomedialLesion = GetOpinion("LeftSuperomedialLesion", breastCancer);
+            var leftInferolateralLesion = GetOpinion("LeftInferolateralLesion", breastCancer);
+            var leftInferomedialLesion = GetOpinion("LeftInferomedialLesion", breastCancer);
+            var leftUnderMammillaLesion = GetOpinion("LeftUnderMammillaLesion", breastCancer);
+            var leftAxillaLesion = GetOpinion("LeftAxillaLesion", breastCancer);
+            var leftEtcLesion = GetEtcLesion(breastCancer, "LeftEtcLesion", false);
 
             return $@"
 <div class=""page"" style=""font-size: 12px"">
@@ -179,16 +179,16 @@ namespace NorlaDor.Alromex.Checkup2.Business.RecordSheet.htmlMaker
                         </label>
                     </th>
                     <td colspan=""4"">
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.ScanningOpinion), "01"), "1. 이상소견없음")}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.ScanningOpinion), "02"), "2. 종괴")}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.ScanningOpinion), "03"), "3. 양성석회화")}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.ScanningOpinion), "04"), "4. 미세석회화")}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.ScanningOpinion), "05"), "5. 구조왜곡")}<br />
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.ScanningOpinion), "06"), "6. 비대칭")}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.ScanningOpinion), "07"), "7. 피부 이상")}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.ScanningOpinion), "08"), "8. 임파선 비후")}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.ScanningOpinion), "09"), "9. 판정곤란")}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.ScanningOpinion), "10"), "10. 직접기입")}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "ScanningOpinion", "01"), "1. 이상소견없음")}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "ScanningOpinion", "02"), "2. 종괴")}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "ScanningOpinion", "03"), "3. 양성석회화")}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "ScanningOpinion", "04"), "4. 미세석회화")}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "ScanningOpinion", "05"), "5. 구조왜곡")}<br />
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "ScanningOpinion", "06"), "6. 비대칭")}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "ScanningOpinion", "07"), "7. 피부 이상")}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "ScanningOpinion", "08"), "8. 임파선 비후")}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "ScanningOpinion", "09"), "9. 판정곤란")}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "ScanningOpinion", "10"), "10. 직접기입")}
                     </td>
                 </tr>
                 <tr>
@@ -207,23 +207,23 @@ namespace NorlaDor.Alromex.Checkup2.Business.RecordSheet.htmlMaker
                 <tr>
                     <td colspan=""2"">
                         □ 오른쪽<br />
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.RightSuperolateralLesion), "Y"), "① 상외측" + rightSuperolateralLesion)}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.RightSuperomedialLesion), "Y"), "② 상내측" + rightSuperomedialLesion)}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.RightInferolateralLesion), "Y"), "③ 하외측" + rightInferolateralLesion)}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.RightInferomedialLesion), "Y"), "④ 하내측" + rightInferomedialLesion)}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.RightUnderMammillaLesion), "Y"), "⑤ 유두하부" + rightUnderMammillaLesion)}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.RightAxillaLesion), "Y"), "⑥ 액와부" + rightAxillaLesion)}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.RightEtcLesion), "Y"), "⑦ 직접기입" + rightEtcLesion)}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "RightSuperolateralLesion", "Y"), "① 상외측" + rightSuperolateralLesion)}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "RightSuperomedialLesion", "Y"), "② 상내측" + rightSuperomedialLesion)}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "RightInferolateralLesion", "Y"), "③ 하외측" + rightInferolateralLesion)}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "RightInferomedialLesion", "Y"), "④ 하내측" + rightInferomedialLesion)}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "RightUnderMammillaLesion", "Y"), "⑤ 유두하부" + rightUnderMammillaLesion)}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "RightAxillaLesion", "Y"), "⑥ 액와부" + rightAxillaLesion)}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "RightEtcLesion", "Y"), "⑦ 직접기입" + rightEtcLesion)}
                     </td>
                     <td colspan=""2"">
                         □ 왼쪽<br />
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.LeftSuperolateralLesion), "Y"), "① 상외측" + leftSuperolateralLesion)}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.LeftSuperomedialLesion), "Y"), "② 상내측" + leftSuperomedialLesion)}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.LeftInferolateralLesion), "Y"), "③ 하외측" + leftInferolateralLesion)}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.LeftInferomedialLesion), "Y"), "④ 하내측" + leftInferomedialLesion)}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.LeftUnderMammillaLesion), "Y"), "⑤ 유두하부" + leftUnderMammillaLesion)}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.LeftAxillaLesion), "Y"), "⑥ 액와부" + leftAxillaLesion)}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.LeftEtcLesion), "Y"), "⑦ 직접기입" + leftEtcLesion)}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "LeftSuperolateralLesion", "Y"), "① 상외측" + leftSuperolateralLesion)}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "LeftSuperomedialLesion", "Y"), "② 상내측" + leftSuperomedialLesion)}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "LeftInferolateralLesion", "Y"), "③ 하외측" + leftInferolateralLesion)}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "LeftInferomedialLesion", "Y"), "④ 하내측" + leftInferomedialLesion)}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "LeftUnderMammillaLesion", "Y"), "⑤ 유두하부" + leftUnderMammillaLesion)}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "LeftAxillaLesion", "Y"), "⑥ 액와부" + leftAxillaLesion)}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "LeftEtcLesion", "Y"), "⑦ 직접기입" + leftEtcLesion)}
                     </td>
                 </tr>
                 <tr>
@@ -291,20 +291,20 @@ namespace NorlaDor.Alromex.Checkup2.Business.RecordSheet.htmlMaker
             // Same preparation as the older layout. The diagram and site texts do not depend on
             // the year.
             var image = GetImage(breastCancer);
-            var rightSuperolateralLesion = GetOpinion(nameof(breastCancer.RightSuperolateralLesion), breastCancer);
-            var rightSuperomedialLesion = GetOpinion(nameof(breastCancer.RightSuperomedialLesion), breastCancer);
-            var rightInferolateralLesion = GetOpinion(nameof(breastCancer.RightInferolateralLesion), breastCancer);
-            var rightInferomedialLesion = GetOpinion(nameof(breastCancer.RightInferomedialLesion), breastCancer);
-            var rightUnderMammillaLesion = GetOpinion(nameof(breastCancer.RightUnderMammillaLesion), breastCancer);
-            var rightAxillaLesion = GetOpinion(nameof(breastCancer.RightAxillaLesion), breastCancer);
-            var rightEtcLesion = GetEtcLesion(breastCancer, nameof(breastCancer.RightEtcLesion), true);
-            var leftSuperolateralLesion = GetOpinion(nameof(breastCancer.LeftSuperolateralLesion), breastCancer);
-            var leftSuperomedialLesion = GetOpinion(nameof(breastCancer.LeftSuperomedialLesion), breastCancer);
-            var leftInferolateralLesion = GetOpinion(nameof(breastCancer.LeftInferolateralLesion), breastCancer);
-            var leftInferomedialLesion = GetOpinion(nameof(breastCancer.LeftInferomedialLesion), breastCancer);
-            var leftUnderMammillaLesion = GetOpinion(nameof(breastCancer.LeftUnderMammillaLesion), breastCancer);
-            var leftAxillaLesion = GetOpinion(nameof(breastCancer.LeftAxillaLesion), breastCancer);
-            var leftEtcLesion = GetEtcLesion(breastCancer, nameof(breastCancer.LeftEtcLesion), false);
+            var rightSuperolateralLesion = GetOpinion("RightSuperolateralLesion", breastCancer);
+            var rightSuperomedialLesion = GetOpinion("RightSuperomedialLesion", breastCancer);
+            var rightInferolateralLesion = GetOpinion("RightInferolateralLesion", breastCancer);
+            var rightInferomedialLesion = GetOpinion("RightInferomedialLesion", breastCancer);
+            var rightUnderMammillaLesion = GetOpinion("RightUnderMammillaLesion", breastCancer);
+            var rightAxillaLesion = GetOpinion("RightAxillaLesion", breastCancer);
+            var rightEtcLesion = GetEtcLesion(breastCancer, "RightEtcLesion", true);
+            var leftSuperolateralLesion = GetOpinion("LeftSuperolateralLesion", breastCancer);
+            var leftSuperomedialLesion = GetOpinion("LeftSuperomedialLesion", breastCancer);
+            var leftInferolateralLesion = GetOpinion("LeftInferolateralLesion", breastCancer);
+            var leftInferomedialLesion = GetOpinion("LeftInferomedialLesion", breastCancer);
+            var leftUnderMammillaLesion = GetOpinion("LeftUnderMammillaLesion", breastCancer);
+            var leftAxillaLesion = GetOpinion("LeftAxillaLesion", breastCancer);
+            var leftEtcLesion = GetEtcLesion(breastCancer, "LeftEtcLesion", false);
 
             return $@"
 <div class=""page"" style=""font-size: 12px"">
@@ -378,16 +378,16 @@ namespace NorlaDor.Alromex.Checkup2.Business.RecordSheet.htmlMaker
                         </label>
                     </th>
                     <td colspan=""4"">
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.ScanningOpinion), "01"), "1. 이상소견없음")}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.ScanningOpinion), "02"), "2. 종괴")}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.ScanningOpinion), "03"), "3. 양성석회화")}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.ScanningOpinion), "04"), "4. 미세석회화")}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.ScanningOpinion), "05"), "5. 구조왜곡")}<br />
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.ScanningOpinion), "06"), "6. 비대칭")}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.ScanningOpinion), "07"), "7. 피부 이상")}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.ScanningOpinion), "08"), "8. 임파선 비후")}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.ScanningOpinion), "09"), "9. 판정곤란")}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.ScanningOpinion), "10"), "10. 직접기입")}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "ScanningOpinion", "01"), "1. 이상소견없음")}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "ScanningOpinion", "02"), "2. 종괴")}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "ScanningOpinion", "03"), "3. 양성석회화")}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "ScanningOpinion", "04"), "4. 미세석회화")}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "ScanningOpinion", "05"), "5. 구조왜곡")}<br />
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "ScanningOpinion", "06"), "6. 비대칭")}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "ScanningOpinion", "07"), "7. 피부 이상")}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "ScanningOpinion", "08"), "8. 임파선 비후")}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "ScanningOpinion", "09"), "9. 판정곤란")}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "ScanningOpinion", "10"), "10. 직접기입")}
                     </td>
                 </tr>
                 <tr>
@@ -418,23 +418,23 @@ namespace NorlaDor.Alromex.Checkup2.Business.RecordSheet.htmlMaker
                 <tr>
                     <td colspan=""2"">
                         □ 오른쪽<br />
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.RightSuperolateralLesion), "Y"), "① 상외측" + rightSuperolateralLesion)}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.RightSuperomedialLesion), "Y"), "② 상내측" + rightSuperomedialLesion)}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.RightInferolateralLesion), "Y"), "③ 하외측" + rightInferolateralLesion)}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.RightInferomedialLesion), "Y"), "④ 하내측" + rightInferomedialLesion)}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.RightUnderMammillaLesion), "Y"), "⑤ 유두하부" + rightUnderMammillaLesion)}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.RightAxillaLesion), "Y"), "⑥ 액와부" + rightAxillaLesion)}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.RightEtcLesion), "Y"), "⑦ 직접기입" + rightEtcLesion)}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "RightSuperolateralLesion", "Y"), "① 상외측" + rightSuperolateralLesion)}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "RightSuperomedialLesion", "Y"), "② 상내측" + rightSuperomedialLesion)}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "RightInferolateralLesion", "Y"), "③ 하외측" + rightInferolateralLesion)}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "RightInferomedialLesion", "Y"), "④ 하내측" + rightInferomedialLesion)}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "RightUnderMammillaLesion", "Y"), "⑤ 유두하부" + rightUnderMammillaLesion)}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "RightAxillaLesion", "Y"), "⑥ 액와부" + rightAxillaLesion)}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "RightEtcLesion", "Y"), "⑦ 직접기입" + rightEtcLesion)}
                     </td>
                     <td colspan=""2"">
                         □ 왼쪽<br />
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.LeftSuperolateralLesion), "Y"), "① 상외측" + leftSuperolateralLesion)}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.LeftSuperomedialLesion), "Y"), "② 상내측" + leftSuperomedialLesion)}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.LeftInferolateralLesion), "Y"), "③ 하외측" + leftInferolateralLesion)}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.LeftInferomedialLesion), "Y"), "④ 하내측" + leftInferomedialLesion)}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.LeftUnderMammillaLesion), "Y"), "⑤ 유두하부" + leftUnderMammillaLesion)}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.LeftAxillaLesion), "Y"), "⑥ 액와부" + leftAxillaLesion)}
-                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, nameof(breastCancer.LeftEtcLesion), "Y"), "⑦ 직접기입" + leftEtcLesion)}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "LeftSuperolateralLesion", "Y"), "① 상외측" + leftSuperolateralLesion)}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "LeftSuperomedialLesion", "Y"), "② 상내측" + leftSuperomedialLesion)}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "LeftInferolateralLesion", "Y"), "③ 하외측" + leftInferolateralLesion)}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "LeftInferomedialLesion", "Y"), "④ 하내측" + leftInferomedialLesion)}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "LeftUnderMammillaLesion", "Y"), "⑤ 유두하부" + leftUnderMammillaLesion)}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "LeftAxillaLesion", "Y"), "⑥ 액와부" + leftAxillaLesion)}
+                        {CommonMaker.GetItemSpanHtml(GetIsUse(breastCancer, "LeftEtcLesion", "Y"), "⑦ 직접기입" + leftEtcLesion)}
                     </td>
                 </tr>
                 <tr>
@@ -535,15 +535,15 @@ namespace NorlaDor.Alromex.Checkup2.Business.RecordSheet.htmlMaker
                 // The coordinates are the top-left corner of the circle's bounding box in diagram
                 // pixels, not its centre. Moving a site or swapping the diagram image means
                 // adjusting these numbers by hand.
-                SetImageCircle(rGpA, rPen, nameof(breastCancer.RightSuperolateralLesion), 65, 116, breastCancer);
-                SetImageCircle(rGpA, rPen, nameof(breastCancer.RightSuperomedialLesion), 140, 115, breastCancer);
-                SetImageCircle(rGpA, rPen, nameof(breastCancer.RightInferolateralLesion), 65, 168, breastCancer);
-                SetImageCircle(rGpA, rPen, nameof(breastCancer.RightInferomedialLesion), 141, 168, breastCancer);
-                SetImageCircle(rGpA, rPen, nameof(breastCancer.RightUnderMammillaLesion), 88, 136, breastCancer);
-                SetImageCircle(rGpA, rPen, nameof(breastCancer.RightAxillaLesion), 46, 66, breastCancer);
+                SetImageCircle(rGpA, rPen, "RightSuperolateralLesion", 65, 116, breastCancer);
+                SetImageCircle(rGpA, rPen, "RightSuperomedialLesion", 140, 115, breastCancer);
+                SetImageCircle(rGpA, rPen, "RightInferolateralLesion", 65, 168, breastCancer);
+                SetImageCircle(rGpA, rPen, "RightInferomedialLesion", 141, 168, breastCancer);
+                SetImageCircle(rGpA, rPen, "RightUnderMammillaLesion", 88, 136, breastCancer);
+                SetImageCircle(rGpA, rPen, "RightAxillaLesion", 46, 66, breastCancer);
                 // The "other" site has a fixed spot below each breast: (46, 223) on the right and
                 // (218, 223) on the left.
-                SetImageCircle(rGpA, rPen, nameof(breastCancer.RightEtcLesion), 46, 223, breastCancer);
+                SetImageCircle(rGpA, rPen, "RightEtcLesion", 46, 223, breastCancer);
 
                 #endregion
 
@@ -552,13 +552,13 @@ namespace NorlaDor.Alromex.Checkup2.Business.RecordSheet.htmlMaker
                 // The left-side spots roughly mirror the right-side ones. For example, the
                 // upper-outer corners are at x 65 and x 293, and the axilla corners at x 46 and x
                 // 311.
-                SetImageCircle(rGpA, rPen, nameof(breastCancer.LeftSuperolateralLesion), 293, 116, breastCancer);
-                SetImageCircle(rGpA, rPen, nameof(breastCancer.LeftSuperomedialLesion), 218, 115, breastCancer);
-                SetImageCircle(rGpA, rPen, nameof(breastCancer.LeftInferolateralLesion), 293, 168, breastCancer);
-                SetImageCircle(rGpA, rPen, nameof(breastCancer.LeftInferomedialLesion), 218, 168, breastCancer);
-                SetImageCircle(rGpA, rPen, nameof(breastCancer.LeftUnderMammillaLesion), 270, 136, breastCancer);
-                SetImageCircle(rGpA, rPen, nameof(breastCancer.LeftAxillaLesion), 311, 66, breastCancer);
-                SetImageCircle(rGpA, rPen, nameof(breastCancer.LeftEtcLesion), 218, 223, breastCancer);
+                SetImageCircle(rGpA, rPen, "LeftSuperolateralLesion", 293, 116, breastCancer);
+                SetImageCircle(rGpA, rPen, "LeftSuperomedialLesion", 218, 115, breastCancer);
+                SetImageCircle(rGpA, rPen, "LeftInferolateralLesion", 293, 168, breastCancer);
+                SetImageCircle(rGpA, rPen, "LeftInferomedialLesion", 218, 168, breastCancer);
+                SetImageCircle(rGpA, rPen, "LeftUnderMammillaLesion", 270, 136, breastCancer);
+                SetImageCircle(rGpA, rPen, "LeftAxillaLesion", 311, 66, breastCancer);
+                SetImageCircle(rGpA, rPen, "LeftEtcLesion", 218, 223, breastCancer);
 
                 #endregion
 

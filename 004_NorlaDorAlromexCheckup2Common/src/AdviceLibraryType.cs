@@ -16,5 +16,18 @@ namespace NorlaDor.Alromex.Checkup2.Common
         LiverCancerAdvice = 208,
         BreastCancerAdvice = 209,
         CervicalCancerAdvice = 210,
+
+        // Names the advice pages use for the same codes.
+        Type197 = GeneralFirstOpinionR1,
+        Type198 = GeneralFirstOpinionD,
+        Type199 = GeneralFirstOpinionLifeStyle,
+        Type200 = GeneralFirstOpinionEtc,
+        GsGastricStomach = GsGastricStomachCancerRecommendation,
+        ObColonRectumAndAnus = ObColorectalCancerRecommendation,
+        Type206 = ObColorectalCancerRecommendation,
+        CsColonFibroscop = CsColorectalCancerRecommendation,
+        LiverCancer = LiverCancerAdvice,
+        BreastCancer = BreastCancerAdvice,
+        Colposcopy = CervicalCancerAdvice,
     }
 }

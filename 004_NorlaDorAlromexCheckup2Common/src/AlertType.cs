@@ -9,5 +9,9 @@ namespace NorlaDor.Alromex.Checkup2.Common
         Warning,
         Error,
         Info,
+
+        Save = Success,
+        Warn = Warning,
+        Warring = Warning,
     }
 }

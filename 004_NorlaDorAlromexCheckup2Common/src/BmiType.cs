@@ -14,5 +14,17 @@ namespace NorlaDor.Alromex.Checkup2.Common
         OverWeight,
         // 비만
         Obesity,
+
+        // Names the reference checks use. B1 is the class left out of the obesity judgement.
+        Underweight = LowWeight,
+        Thin = LowWeight,
+        저체중 = LowWeight,
+        B1 = LowWeight,
+        정상 = Normal,
+        Overweight = OverWeight,
+        과체중 = OverWeight,
+        Obese = Obesity,
+        Fat = Obesity,
+        비만 = Obesity,
     }
 }

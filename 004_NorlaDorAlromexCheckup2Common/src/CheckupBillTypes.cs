@@ -7,5 +7,7 @@ namespace NorlaDor.Alromex.Checkup2.Common
     {
         None,
         ClaimEstimatedCost,
+
+        검진 = ClaimEstimatedCost,
     }
 }

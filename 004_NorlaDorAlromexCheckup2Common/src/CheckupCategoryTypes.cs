@@ -21,5 +21,12 @@ namespace NorlaDor.Alromex.Checkup2.Common
 
         // 암
         Cancer,
+
+        Unknown = None,
+        NationalHealth = First,
+        LifeStyle = Second,
+        NationalHealthGeneration = FirstWithSecond,
+        NationalHealthCancer = FirstAndCancer,
+        IndustryHealth = Cancer,
     }
 }

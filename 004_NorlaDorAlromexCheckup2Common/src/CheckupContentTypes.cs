@@ -11,6 +11,11 @@ namespace NorlaDor.Alromex.Checkup2.Common
         General,
 
         [Description("X")]
-        Medicaid
+        Medicaid,
+
+        // Names the claim code uses for the same content types.
+        검진 = General,
+        상품 = Medicaid,
+        Supplementary = Medicaid,
     }
 }

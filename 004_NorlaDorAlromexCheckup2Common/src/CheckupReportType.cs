@@ -14,5 +14,15 @@ namespace NorlaDor.Alromex.Checkup2.Common
         ColorectalCancer,
         BreastCancer,
         CervicalCancer,
+
+        // Reports saved per exam kind of the checkup.
+        GeneralExam = General,
+        SeventyExam,
+        InitialExam,
+        ElderlyExam,
+        YouthExam,
+        InfantExam,
+        CancerExam,
+        ClinicalTrialsInused,
     }
 }

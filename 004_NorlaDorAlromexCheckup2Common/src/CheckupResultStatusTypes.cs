@@ -10,5 +10,14 @@ namespace NorlaDor.Alromex.Checkup2.Common
         Input,
         InputComplete,
         Delete,
+
+        // Names the workflows and forms use: a saved result is either still being input
+        // (Confirmed) or complete (Completed).
+        BeforeFetch = None,
+        Confirmed = Input,
+        InputCompleted = Input,
+        BeforeComplete = Input,
+        Completed = InputComplete,
+        OutputCompleted = InputComplete,
     }
 }

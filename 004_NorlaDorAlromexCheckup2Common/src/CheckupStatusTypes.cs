@@ -15,5 +15,16 @@ namespace NorlaDor.Alromex.Checkup2.Common
         ReceiveModified,
         Questionnaire,
         QuestionnaireComplete,
+
+        // Names the workflows and forms use for the same statuses.
+        NotInput = None,
+        Temporary = Receive,
+        Incomplete = Input,
+        InspectedExamination = Input,
+        Complete = InputComplete,
+        CheckupCompleted = InputComplete,
+        ResultPrintCompleted = PrintComplete,
+        ResultNotified = PrintComplete,
+        SendEmail = SentEmail,
     }
 }

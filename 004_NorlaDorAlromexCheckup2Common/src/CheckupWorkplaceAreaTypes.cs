@@ -15,6 +15,11 @@ namespace NorlaDor.Alromex.Checkup2.Common
 
         OfficialAndEducational,
 
-        Medicaid
+        Medicaid,
+
+        // 의료급여
+        Medical = Medicaid,
+        MedicalCareBeneficiary = Medicaid,
+        MedicalAid = Medicaid,
     }
 }

@@ -11,5 +11,12 @@ namespace NorlaDor.Alromex.Checkup2.Common
         Cancer,
         MedicaidGeneral,
         MedicaidLifeStyle,
+
+        // Names the claim file reader uses: general files (11, 51) carry every record kind, the
+        // second-stage files (12, 52) only lifestyle records.
+        InformationToBeContinue = None,
+        Preschool = MedicaidGeneral,
+        Innocent = LifeStyle,
+        Integration = MedicaidLifeStyle,
     }
 }

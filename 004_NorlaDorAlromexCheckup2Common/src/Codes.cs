@@ -35,5 +35,22 @@ namespace NorlaDor.Alromex.Checkup2.Common
         CervicalCancerJudgementTypes,
         AdviceOwnerTypes,
         NoticeReceptionTypes,
+
+        // Names the factories use for the same code groups.
+        CancerSharingType = CancerSharingTypes,
+        CheckupContentType = CheckupContentTypes,
+        SamFileDataType = SamFileDataTypes,
+        SamFileDataDetailType = SamFileDataDetailTypes,
+        CheckupResultCategoryDetailType = CheckupResultCategoryDetailTypes,
+        CheckupResultStatusType = CheckupResultStatusTypes,
+        CheckupStatus = CheckupStatusTypes,
+        ResultNotificationType = ResultNotificationTypes,
+        CheckupCategoryType = CheckupCategoryTypes,
+        CheckupWorkplaceAreaType = CheckupWorkplaceAreaTypes,
+        NoticeReceptionType = NoticeReceptionTypes,
+        _08해당과목 = CheckupContentTypes,
+        _09SAM파일의항목분류 = SamFileDataTypes,
+        _10SAM파일의항목분류상세 = SamFileDataDetailTypes,
+        _11비용분류 = CheckupBillTypes,
     }
 }

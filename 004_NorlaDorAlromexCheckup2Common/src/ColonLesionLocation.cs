@@ -24,5 +24,12 @@ namespace NorlaDor.Alromex.Checkup2.Common
         Rectum,
 
         Anus,
+
+        ColonAscending = Ascendens,
+        HepaticCurvature = HepaticFlexure,
+        TransverseColon = Transverse,
+        SplenicCurvature = SplenicFlexure,
+        ColonDescending = Descendens,
+        SigmoidColon = Sigmoid,
     }
 }

@@ -10,5 +10,10 @@ namespace NorlaDor.Alromex.Checkup2.Common
         BloodExam,
 
         Colonoscopy,
+
+        // The result dates default to the colonoscopy reading.
+        Result = None,
+        OccultBlood = BloodExam,
+        OccultBloodExam = BloodExam,
     }
 }

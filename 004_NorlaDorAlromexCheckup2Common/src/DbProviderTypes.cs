@@ -7,6 +7,9 @@ namespace NorlaDor.Alromex.Checkup2.Common
     {
         None,
         Sybase,
-        PostgreSql
+        PostgreSql,
+
+        // SQL Anywhere is the Sybase database.
+        SqlAnywhere = Sybase,
     }
 }

@@ -21,5 +21,7 @@ namespace NorlaDor.Alromex.Checkup2.Common
         NoSmtpUserId,
         NoSmtpPassword,
         NoSmtpFromAddress,
+
+        ResultEtcChecked = DirectSent,
     }
 }

@@ -8,5 +8,9 @@ namespace NorlaDor.Alromex.Checkup2.Common
         Address = 1,
         Sis = 2,
         Smtp = 3,
+
+        AddressZone = Address,
+        ClaimSetting = Sis,
+        Email = Smtp,
     }
 }

@@ -29,5 +29,12 @@ namespace NorlaDor.Alromex.Checkup2.Common
 
         // 후벽
         PosteriorWall,
+
+        GastricFundus = Fundus,
+        GastricBody = Body,
+        GastricAntral = Antral,
+        GastricCardia = Cardia,
+        GastricAnteriorWall = AnteriorWall,
+        GastricPosteriorWall = PosteriorWall,
     }
 }

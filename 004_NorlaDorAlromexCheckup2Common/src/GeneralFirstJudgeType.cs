@@ -31,5 +31,24 @@ namespace NorlaDor.Alromex.Checkup2.Common
         /// 질환(D)
         /// </summary>
         DiseaseD,
+
+        // Names the judgement summaries use for the same grades.
+        Value0 = None,
+        A = Normal,
+        NormalUncertain = Normal,
+        B = NormalB,
+        Boundary = NormalB,
+        Abnormal = NormalB,
+        C = DoubtDiseaseR1,
+        Doubt = DoubtDiseaseR1,
+        DType = DoubtDiseaseR1,
+        DiseaseDoubt = DoubtDiseaseR1,
+        DoubtDisease = DoubtDiseaseR1,
+        F = DefiniteDiagnosisR2,
+        Diagnose = DefiniteDiagnosisR2,
+        DefiniteDiagnosis = DefiniteDiagnosisR2,
+        D = DiseaseD,
+        Disease = DiseaseD,
+        HasDisease = DiseaseD,
     }
 }

@@ -7,6 +7,9 @@ namespace NorlaDor.Alromex.Checkup2.Common
     {
         AfterSave = 0,
         PrintAndClaim = 1,
-        Examinee = 2
+        Examinee = 2,
+
+        Save = AfterSave,
+        BtnPreInspection = Examinee,
     }
 }

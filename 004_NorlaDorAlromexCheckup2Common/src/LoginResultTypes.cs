@@ -24,5 +24,10 @@ namespace NorlaDor.Alromex.Checkup2.Common
         /// 장기사용 미접속 N일 체크
         /// </summary>
         LockedUser,
+
+        // Names the login workflow uses.
+        InvalidUser = Failure,
+        NoPermissions = SuspendedId,
+        PasswordsExceedMaximum = LockedUser,
     }
 }

@@ -10,5 +10,8 @@ namespace NorlaDor.Alromex.Checkup2.Common
         Added = 1,
         
         Modified = 2,
+
+        Default = None,
+        Normal = None,
     }
 }

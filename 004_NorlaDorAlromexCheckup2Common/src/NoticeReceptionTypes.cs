@@ -14,5 +14,11 @@ namespace NorlaDor.Alromex.Checkup2.Common
         Direct,
 
         Mobile,
+
+        // Names the checkup form uses.
+        DoNotReceive = Post,
+        EmailTransmission = Email,
+        ReceptionDesk = Direct,
+        Kakaotalk = Mobile,
     }
 }

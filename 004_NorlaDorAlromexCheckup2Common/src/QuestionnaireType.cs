@@ -61,5 +61,17 @@ namespace NorlaDor.Alromex.Checkup2.Common
         /// 조기정신증
         /// </summary>
         EarlyPsychosis,
+
+        // The letters the questionnaire records carry.
+        G = GeneralQuestionnaire,
+        O = OldManBodyFunction,
+        C = CognitiveImpairment,
+        F = MentalCheckup,
+        V = EarlyPsychosis,
+        S = LifeStyleSmoking,
+        D = LifeStyleDrinking,
+        E = LifeStyleExercise,
+        N = LifeStyleNutrition,
+        W = LifeStyleObesity,
     }
 }

@@ -10,6 +10,8 @@ namespace NorlaDor.Alromex.Checkup2.Common
         Address,            //주소지로 통보
         Visit,              //직접 내원하여 통보
         Email,              //전자메일주소로 통보
+        PrintReview = Visit,
+        EmailTransmission = Email,
 
     }
 }

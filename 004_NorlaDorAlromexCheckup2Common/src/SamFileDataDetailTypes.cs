@@ -16,6 +16,13 @@ namespace NorlaDor.Alromex.Checkup2.Common
         SecondOnly,
 
         [Description("30")]
-        Cancer
+        Cancer,
+
+        // Names the claim code uses for the same detail types.
+        없음 = None,
+        일반건강검진 = General,
+        일반건강검진2차 = SecondOnly,
+        GeneralSecondOnly = SecondOnly,
+        암검진 = Cancer,
     }
 }

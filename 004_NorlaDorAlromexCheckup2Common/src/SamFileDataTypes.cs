@@ -20,6 +20,10 @@ namespace NorlaDor.Alromex.Checkup2.Common
         [Description("05")]
         MedicaidCancer,
         [Description("B5")]
-        MedicaidCancerAdd
+        MedicaidCancerAdd,
+
+        // Names the claim code uses for the same data types.
+        GeneralAll = General,
+        Medicaid = MedicaidCancer,
     }
 }

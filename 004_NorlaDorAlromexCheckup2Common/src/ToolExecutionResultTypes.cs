@@ -15,6 +15,10 @@ namespace NorlaDor.Alromex.Checkup2.Common
 
         FailChangeSchema,
 
-        FailFillTable
+        FailFillTable,
+
+        NoChanged = DidNotChangeSchema,
+        Failure = FailChangeSchema,
+        FailureTransaction = FailFillTable,
     }
 }

@@ -89,5 +89,13 @@ namespace NorlaDor.Alromex.Checkup2.Common
         /// 생애주기 요약표
         /// </summary>
         DoctorSummary,
+
+        // Names the forms and workflows use for the same usage values.
+        Login = Execution,
+        CheckupSave = SaveResult,
+        PrintPDF = CreateNotificationPdf,
+        PostMail = SendSmtpEmail,
+        검진통합포털문진조회 = GetDdocdocQuestionnaire,
+        DocumentColocationCreation = RegisteredConsentCount,
     }
 }

@@ -14,5 +14,7 @@ namespace NorlaDor.Alromex.Checkup2.Common
         Setting,
 
         SplitContainer,
+
+        JsonNotEncrypted = Setting,
     }
 }

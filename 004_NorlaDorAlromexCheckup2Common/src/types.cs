@@ -31,7 +31,11 @@ namespace NorlaDor.Alromex.Checkup2.Common
         /// <summary>
         /// 외래
         /// </summary>
-        외래 = 1
+        외래 = 1,
+
+        // 과거기록 조회에서 쓰는 다른 이름
+        Web = 입원,
+        Finale = 외래,
     };
 
     /// <summary>
@@ -85,7 +89,19 @@ namespace NorlaDor.Alromex.Checkup2.Common
         /// <summary>
         /// 재해
         /// </summary>
-        재해 = 7
+        재해 = 7,
+
+        // 업무 코드에서 쓰는 다른 이름
+        Medicaid1 = 급여1종,
+        Medicaid2 = 급여2종,
+
+        // 의료급여 1종은 무료, 2종은 유료
+        무료 = 급여1종,
+        유료 = 급여2종,
+
+        // 청구 코드가 묻지만 EMR의 보험구분 코드(0-7)에는 없는 구분: 이 값을 가진 환자는 없다.
+        CityOfficial = 8,
+        Veteran = 9
     }
 
     /// <summary>

@@ -22,7 +22,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Factory
             {
                 PatientNumber = patient.Cno,
                 Name = patient.Name,
-                Gender = patient.Gender == "M" ? Common.성별.남자 : Common.성별.여자,
+                Gender = patient.Gender == "M" ? Common.성별.남 : Common.성별.여,
                 Birthday = patient.Birthday,
                 ResidentRegistrationNumber = AlromexDatabaseMethods.UbDecrypt(patient.Pregi),
                 MaskedRegistrationNumber = StringHelper.RegistrationNumberMasking(AlromexDatabaseMethods.UbDecrypt(patient.Pregi)),

@@ -203,21 +203,21 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
             // and sex None is never over.
             if (age < 65)
             {
-                if (성별.남성.Equals(sex) && weekAvgDrink > 14)
+                if (성별.남.Equals(sex) && weekAvgDrink > 14)
                 {
                     result = true;
                 }
-                else if (성별.여성.Equals(sex) && weekAvgDrink > 7)
+                else if (성별.여.Equals(sex) && weekAvgDrink > 7)
                 {
                     result = true;
                 }
             }
 
-            else if (age >= 65 && 성별.남성.Equals(sex) && weekAvgDrink > 7)
+            else if (age >= 65 && 성별.남.Equals(sex) && weekAvgDrink > 7)
             {
                 result = true;
             }
-            else if (age >= 65 && 성별.여성.Equals(sex) && weekAvgDrink > 3)
+            else if (age >= 65 && 성별.여.Equals(sex) && weekAvgDrink > 3)
             {
                 result = true;
             }
@@ -237,7 +237,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
             bool result = false;
             switch (sex)
             {
-                case 성별.남성:
+                case 성별.남:
                     // The binge thresholds compare strictly against the maximum drinks on one
                     // occasion: more than 4 for men and more than 3 for women. Sex None is never
                     // heavy drinking.
@@ -246,13 +246,13 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
                         result = true;
                     }
                     break;
-                case 성별.여성:
+                case 성별.여:
                     if (maxDrink > 3)
                     {
                         result = true;
                     }
                     break;
-                case 성별.None:
+                case 성별.중성:
                     break;
                 default:
                     break;
@@ -634,25 +634,25 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
             switch (method)
             {
                 case "1":
-                    double k = sex == 성별.여성 ? 0.742 : 1;
+                    double k = sex == 성별.여 ? 0.742 : 1;
                     // Zero creatinine or zero age makes Math.Pow return infinity. Casting infinity
                     // or NaN to int does not throw in unchecked code, so the result is
                     // unspecified.
                     return (int)(186 * Math.Pow(bloodSerumCreatinine, -1.154) * Math.Pow(age, -0.203) * k);
                 case "2":
-                    double a = sex == 성별.여성 ? 0.742 : 1;
+                    double a = sex == 성별.여 ? 0.742 : 1;
                     // Same as method "1", except the constant is 175 instead of 186. The same
                     // inputs therefore give about 6% less before truncation.
                     return (int)(175 * Math.Pow(bloodSerumCreatinine, -1.154) * Math.Pow(age, -0.203) * a);
                 case "3":
                     // Any sex other than 남성, including None, takes the female constants (144 and
                     // 0.7). Methods "1" and "2" do the opposite and treat only 여성 as female.
-                    int b = sex == 성별.남성 ? 141 : 144;
-                    double q = sex == 성별.남성 ? 0.9 : 0.7;
+                    int b = sex == 성별.남 ? 141 : 144;
+                    double q = sex == 성별.남 ? 0.9 : 0.7;
                     // The exponent depends on both sex and whether creatinine is at or below that
                     // sex's knee value q. Values at or below the knee get a shallower slope
                     // (-0.411 men, -0.329 women), and values above it get -1.209.
-                    double alpha = sex == 성별.남성 ? bloodSerumCreatinine <= 0.9 ? -0.411 : -1.209 : bloodSerumCreatinine <= 0.7 ? -0.329 : -1.209;
+                    double alpha = sex == 성별.남 ? bloodSerumCreatinine <= 0.9 ? -0.411 : -1.209 : bloodSerumCreatinine <= 0.7 ? -0.329 : -1.209;
                     // Calculated as b × (Scr/q)^alpha × 0.993^age. For a 50-year-old man with Scr
                     // 1.2: 141 × (1.2/0.9)^-1.209 × 0.993^50, about 141 × 0.706 × 0.704 ≈ 70.
                     return (int)(b * Math.Pow(bloodSerumCreatinine / q, alpha) * Math.Pow(0.993, age));

@@ -293,8 +293,8 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
                     // passes.
                     switch (checkup.Patient.Gender)
                     {
-                        case 성별.Male: if (waist >= 100) isBmi = true; break;
-                        case 성별.Female: if (waist >= 90) isBmi = true; break;
+                        case 성별.남: if (waist >= 100) isBmi = true; break;
+                        case 성별.여: if (waist >= 90) isBmi = true; break;
                     }
                 }
 

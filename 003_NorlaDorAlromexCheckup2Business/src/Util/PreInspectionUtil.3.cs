@@ -361,13 +361,13 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
                 // never fires.
                 switch (checkup.Patient.Gender)
                 {
-                    case 성별.Male:
+                    case 성별.남:
                         if (amount <= 11.9)
                         {
                             isYes = true;
                         }
                         break;
-                    case 성별.Female:
+                    case 성별.여:
                         if (amount <= 9.9)
                         {
                             isYes = true;
@@ -421,13 +421,13 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
                 var isYes = true;
                 switch (checkup.Patient.Gender)
                 {
-                    case 성별.Male:
+                    case 성별.남:
                         if (amount >= 16.5)
                         {
                             isYes = false;
                         }
                         break;
-                    case 성별.Female:
+                    case 성별.여:
                         if (amount >= 15.5)
                         {
                             isYes = false;

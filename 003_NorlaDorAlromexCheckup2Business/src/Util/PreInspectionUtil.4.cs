@@ -287,7 +287,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
                 // so the rule passes for them.
                 switch (checkup.Patient.Gender)
                 {
-                    case 성별.남자:
+                    case 성별.남:
                         // Male cut-off is 50 and female is 25, both inclusive: for a male with AST
                         // 28, ALT 20, GTP 50 and R1TypeLiver Yes, the field is flagged; GTP 51
                         // passes.
@@ -296,7 +296,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
                             values.Add("R1TypeLiver");
                         }
                         break;
-                    case 성별.여자:
+                    case 성별.여:
                         if (gtp <= 25)
                         {
                             values.Add("R1TypeLiver");
@@ -342,7 +342,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
             {
                 switch (checkup.Patient.Gender)
                 {
-                    case 성별.남자:
+                    case 성별.남:
                         // Thresholds are inclusive: a male with AST 60, ALT 54, GTP 90 fails; GTP
                         // 89 passes. The female cut-off is 60.
                         if (gtp >= 90)
@@ -350,7 +350,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
                             values.Add("R1TypeLiver");
                         }
                         break;
-                    case 성별.여자:
+                    case 성별.여:
                         if (gtp >= 60)
                         {
                             values.Add("R1TypeLiver");
@@ -657,7 +657,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
         public static PreInspectionResult A101(Checkup checkup)
         {
             // 골다공증
-            if (!checkup.Details.BoneDensity || checkup.Patient.Gender != 성별.여자)
+            if (!checkup.Details.BoneDensity || checkup.Patient.Gender != 성별.여)
             {
                 // 제외
                 return GetPreInspectionResult(PreInspectionResultType.UNUSED, null);
@@ -697,7 +697,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
         public static PreInspectionResult A102(Checkup checkup)
         {
             // 골다공증
-            if (!checkup.Details.BoneDensity || checkup.Patient.Gender != 성별.여자)
+            if (!checkup.Details.BoneDensity || checkup.Patient.Gender != 성별.여)
             {
                 // 제외
                 return GetPreInspectionResult(PreInspectionResultType.UNUSED, null);
@@ -734,7 +734,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
         public static PreInspectionResult A103(Checkup checkup)
         {
             // 골다공증
-            if (!checkup.Details.BoneDensity || checkup.Patient.Gender != 성별.여자)
+            if (!checkup.Details.BoneDensity || checkup.Patient.Gender != 성별.여)
             {
                 // 제외
                 return GetPreInspectionResult(PreInspectionResultType.UNUSED, null);

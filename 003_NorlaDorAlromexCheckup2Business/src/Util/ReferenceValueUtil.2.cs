@@ -182,7 +182,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
 			// case and gets 없음, even with a valid value.
 			switch (checkup.Patient.Gender)
 			{
-				case 성별.남자:
+				case 성별.남:
 
 					if (StringHelper.BetweenOrEqual(value, reference.MaleHemoglobinNormalMin, reference.MaleHemoglobinNormalMax))
 					{
@@ -204,7 +204,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
 
 					break;
 
-				case 성별.여자:
+				case 성별.여:
 
 					if (StringHelper.BetweenOrEqual(value, reference.FemaleHemoglobinNormalMin, reference.FemaleHemoglobinNormalMax))
 					{
@@ -543,7 +543,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
 			// skips every check and returns 없음.
 			switch (checkup.Patient.Gender)
 			{
-				case 성별.남자:
+				case 성별.남:
 
 					if (StringHelper.BetweenOrEqual(value, reference.GTPMaleNormalMin, reference.GTPMaleNormalMax))
 					{
@@ -562,7 +562,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
 
 					break;
 
-				case 성별.여자:
+				case 성별.여:
 
 					if (StringHelper.BetweenOrEqual(value, reference.GTPFemaleNormalMin, reference.GTPFemaleNormalMax))
 					{

@@ -337,8 +337,8 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
             // string.
             switch (checkup.Patient.Gender)
             {
-                case 성별.남성: return string.Format("(남 {0}이상)", waist.MaleWaistDoubtMin);
-                case 성별.여성: return string.Format("(여 {0}이상)", waist.FemaleWaistDoubtMin);
+                case 성별.남: return string.Format("(남 {0}이상)", waist.MaleWaistDoubtMin);
+                case 성별.여: return string.Format("(여 {0}이상)", waist.FemaleWaistDoubtMin);
                 default: return string.Empty;
             }
         }
@@ -384,8 +384,8 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
             Hemoglobin hemoglobin = checkupReferenceValue.ReferenceJObject.ToObject<Hemoglobin>();
             switch (checkup.Patient.Gender)
             {
-                case 성별.남성: return string.Format("남 {0}~{1}", hemoglobin.MaleHemoglobinNormalMin, hemoglobin.MaleHemoglobinNormalMax);
-                case 성별.여성: return string.Format("여 {0}~{1}", hemoglobin.FemaleHemoglobinNormalMin, hemoglobin.FemaleHemoglobinNormalMax);
+                case 성별.남: return string.Format("남 {0}~{1}", hemoglobin.MaleHemoglobinNormalMin, hemoglobin.MaleHemoglobinNormalMax);
+                case 성별.여: return string.Format("여 {0}~{1}", hemoglobin.FemaleHemoglobinNormalMin, hemoglobin.FemaleHemoglobinNormalMax);
                 default: return string.Empty;
             }
         }
@@ -566,8 +566,8 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
             GTP gtp = checkupReferenceValue.ReferenceJObject.ToObject<GTP>();
             switch (checkup.Patient.Gender)
             {
-                case 성별.남성: return string.Format("남 {0}이하", gtp.GTPMaleNormalMax);
-                case 성별.여성: return string.Format("여 {0}이하", gtp.GTPFemaleNormalMax);
+                case 성별.남: return string.Format("남 {0}이하", gtp.GTPMaleNormalMax);
+                case 성별.여: return string.Format("여 {0}이하", gtp.GTPFemaleNormalMax);
                 default: return string.Empty;
             }
         }
@@ -589,8 +589,8 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
 
             switch (checkup.Patient.Gender)
             {
-                case 성별.남성: return string.Format("{0}cm 이하", waist.MaleWaistNormalMax);
-                case 성별.여성: return string.Format("{0}cm 이하", waist.FemaleWaistNormalMax);
+                case 성별.남: return string.Format("{0}cm 이하", waist.MaleWaistNormalMax);
+                case 성별.여: return string.Format("{0}cm 이하", waist.FemaleWaistNormalMax);
                 default: return string.Empty;
             }
         }
@@ -747,13 +747,13 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
             Hemoglobin hemoglobin = checkupReferenceValue.ReferenceJObject.ToObject<Hemoglobin>();
             switch(checkup.Patient.Gender)
             {
-                case 성별.남성:
+                case 성별.남:
                     // The comparison is strictly above: a value equal to the gender's normal
                     // maximum is not counted as excess, which matches the upper end of the range
                     // that GetBloodHemoglobinReference prints.
                     return StringHelper.Above(value, hemoglobin.MaleHemoglobinNormalMax);
 
-                case 성별.여성:
+                case 성별.여:
                     return StringHelper.Above(value, hemoglobin.FemaleHemoglobinNormalMax);
 
                 default:

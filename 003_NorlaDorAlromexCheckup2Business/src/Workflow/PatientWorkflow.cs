@@ -69,9 +69,9 @@ namespace NorlaDor.Alromex.Checkup2.Business.Workflow
                         , 증상 = GetKeyCodeString(GetFilteredHistories(x)
                             .Where(o => o.RecordingHistoryGroup == 과거기록구분.증상).ToList())
                         , 병명 = GetFilteredHistories(x).Where(o => o.RecordingHistoryGroup == 과거기록구분.병명).ToList()
-                        , 검사 = GetFilteredHistories(x).Where(o => o.RecordingHistoryGroup == 과거기록구분.프로토콜).ToList()
+                        , 검사 = GetFilteredHistories(x).Where(o => o.RecordingHistoryGroup == 과거기록구분.검사).ToList()
                         , 시술 = GetFilteredHistories(x).Where(o => o.RecordingHistoryGroup == 과거기록구분.시술).ToList()
-                        , 처방 = GetFilteredHistories(x).Where(o => o.RecordingHistoryGroup == 과거기록구분.QR).ToList()
+                        , 처방 = GetFilteredHistories(x).Where(o => o.RecordingHistoryGroup == 과거기록구분.처방).ToList()
                     })
                     .OrderByDescending(x => x.내원일자).ToList();
             }

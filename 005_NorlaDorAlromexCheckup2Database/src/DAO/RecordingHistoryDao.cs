@@ -32,7 +32,7 @@ namespace NorlaDor.Alromex.Checkup2.Database.DAO
             {
                 foreach (과거기록구분 group in Enum.GetValues(typeof(과거기록구분)))
                 {
-                    if (group == 과거기록구분.INVAILED) continue;
+                    if (group == 과거기록구분.소견) continue;
 
                     int tempYear = year;
                     string selectQuery = GetSelectQueryByGroup(group, patientClass, tempYear);
@@ -108,9 +108,9 @@ WHERE WNO IN({string.Join(",", encounterGroup.Select(x=> x.Wno))})
         {
             switch (group)
             {
-                case 과거기록구분.자각증상:  
+                case 과거기록구분.증상:  
                     return GetPhenomSelectQuery(group, patientClass, year);
-                case 과거기록구분.진단:
+                case 과거기록구분.병명:
                     return GetDiseaseSelectQuery(group, patientClass, year);
                 case 과거기록구분.처방:
                     return GetTreatmentSelectQuery(group, patientClass, year);
@@ -124,7 +124,7 @@ WHERE WNO IN({string.Join(",", encounterGroup.Select(x=> x.Wno))})
             string historyGroup = group != 과거기록구분.처방 
                 ? $@"{(int)group} AS RecordingHistoryGroup" 
                 : $@"CASE WHEN ((TR.ITEM >= '0901') AND (TR.ITEM <= '1103')) THEN {(int)과거기록구분.검사} 
-                          WHEN (TR.CDGUBUN = 9) THEN {(int)과거기록구분.CPOE} ELSE {(int)과거기록구분.처방} END AS RecordingHistoryGroup";
+                          WHEN (TR.CDGUBUN = 9) THEN {(int)과거기록구분.시술} ELSE {(int)과거기록구분.처방} END AS RecordingHistoryGroup";
 
             string selectQuery = $@"	
     JS.CNO,
@@ -191,12 +191,12 @@ SELECT
         {
             switch (group)
             {
-                case 과거기록구분.자각증상: 
+                case 과거기록구분.증상: 
                     return $@"
 {GetCommonFromQuery(patientClass, year)} 
 WHERE JS.PHENOM <> ''
 ";
-                case 과거기록구분.진단:                    
+                case 과거기록구분.병명:                    
                     return $@"
 {GetCommonFromQuery(patientClass, year)} 
 INNER JOIN DIS{GetAlromexPatientClassString(patientClass)}{year} DIS

@@ -4,7 +4,7 @@ namespace NorlaDor.Alromex.Checkup2.Common
 {
   public static class MsgBox
   {
-    public static DialogResult Confirm(string message)
+    public static DialogResult Confirm(this string message)
     {
       return MessageBox.Show(message, Constants.MessageCaptions.Confirm, MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
     }

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading.Tasks;
 using NorlaDor.Alromex.Checkup2.Common;
 using NorlaDor.Alromex.Checkup2.Database.DAO;
 using NorlaDor.Alromex.Checkup2.Database.Database;
@@ -15,11 +16,11 @@ namespace NorlaDor.Alromex.Checkup2.Tests.Database
     public class EmrTableDaoTests
     {
         [Fact]
-        public void Patient_NameWithApostropheIsFoundAndResidentNumberRoundTrips()
+        public async Task Patient_NameWithApostropheIsFoundAndResidentNumberRoundTrips()
         {
             var dao = new PatientDao();
 
-            var patient = dao.GetSearchedPatientsAsync("O'Neil").Result.Single();
+            var patient = (await dao.GetSearchedPatientsAsync("O'Neil")).Single();
 
             Assert.Equal("O'Neil Park", patient.Name);
             Assert.Equal("921105-2000004", AlromexDatabaseMethods.UbDecrypt(patient.Pregi));
@@ -43,12 +44,12 @@ namespace NorlaDor.Alromex.Checkup2.Tests.Database
         }
 
         [Fact]
-        public void FOption_WritesWithoutAKeyColumn()
+        public async Task FOption_WritesWithoutAKeyColumn()
         {
             var dao = new FOptionDao();
             var option = new FOption { SetupRoom = "CHECKUP", SetupUser = Guid.NewGuid().ToString("N"), SetupSect = "UBRS", SetupValue = "localhost" };
 
-            Assert.Equal(1, dao.InsertAsync(option).Result);
+            Assert.Equal(1, await dao.InsertAsync(option));
             option.SetupValue = "127.0.0.1:9000";
             dao.Update(option);
             Assert.Equal("127.0.0.1:9000", dao.Get(option.SetupRoom, option.SetupUser, option.SetupSect).SetupValue);

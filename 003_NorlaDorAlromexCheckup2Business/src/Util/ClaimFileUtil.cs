@@ -45,8 +45,8 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
 
         public static string GetAllText(string fullFilePathName)
         {
-            // Encoding.Default is the system ANSI code page here, which is how the claim-statement
-            // resources are decoded.
+            // Encoding.Default is the system ANSI code page here. The claim-statement resources
+            // start with a UTF-8 byte-order mark, which ReadAllText follows instead.
             return File.ReadAllText(fullFilePathName, Encoding.Default);
         }
 
@@ -156,9 +156,8 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
             // result names the resource subfolder.
             var latestVersion = GlobalUtil.GetLatestVersion(GetStatementVersionArray(claimResultType), year);
 
-            // The resource path is built relative to the executable folder, with a backslash
-            // separator.
-            var jsonFilePathName = $@"{Application.StartupPath}\Resources\ClaimStatement\{latestVersion}\{TypeValue.ClaimResultJsonFileName[claimResultType]}";
+            // The resource path is built relative to the executable folder.
+            var jsonFilePathName = Path.Combine(Application.StartupPath, "Resources", "ClaimStatement", latestVersion.ToString(), TypeValue.ClaimResultJsonFileName[claimResultType]);
 
             if (File.Exists(jsonFilePathName))
             {
@@ -175,9 +174,8 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
         {
             if (string.IsNullOrWhiteSpace(fullFileName)) return null;
 
-            // Only a backslash is treated as the separator. A path without one is used whole as
-            // the file name.
-            var fileName = fullFileName.Substring(fullFileName.LastIndexOf(@"\", StringComparison.Ordinal) + 1);
+            // A path without a separator is used whole as the file name.
+            var fileName = Path.GetFileName(fullFileName);
 
             if (!AnalyzeFileName(fileName, out var claimFileCheckupType, out var claimVersion)) return null;
 

@@ -1,0 +1,42 @@
+using Newtonsoft.Json.Linq;
+using NorlaDor.Alromex.Checkup2.Business.Util;
+using NorlaDor.Alromex.Checkup2.Common;
+using NorlaDor.Alromex.Checkup2.Common.Dic;
+using Xunit;
+using ClaimModel = NorlaDor.Alromex.Checkup2.Business.Model.ClaimModel;
+
+namespace NorlaDor.Alromex.Checkup2.Tests.Business
+{
+    public class ClaimAndCodeTests
+    {
+        [Fact]
+        public void ClaimFactoryUtil_WritesEachFieldUnderItsEdiItem()
+        {
+            var claim = new ClaimModel.GeneralFirst { ClaimFileType = "2", BusinessYear = "2024", PhysicalHeight = "170.46", BloodSerumCreatinine = "0.9" };
+
+            var line = (JObject)ClaimFactoryUtil.GetClaimObject(claim, Versions.ClaimVersion.V20240101);
+
+            Assert.Equal("2", (string)line["ITEM0"]);
+            Assert.Equal("2024", (string)line["ITEM1"]);
+            Assert.Equal("", (string)line["ITEM2"]);
+            // Length 3.1: one decimal, written without the point; length 4: the text as entered.
+            Assert.Equal("1705", (string)line["ITEM4"]);
+            Assert.Equal("0.9", (string)line["ITEM22"]);
+        }
+
+        [Fact]
+        public void BusinessUtil_CodeIdsRoundTripThroughTheCodeTable()
+        {
+            Assert.Equal(184, BusinessUtil.GetCodeId(Codes.NoticeReceptionType, NoticeReceptionTypes.Email.ToString("D")));
+            foreach (var type in new[] { CancerSharingTypes.Free, CancerSharingTypes.CompleteOther, CancerSharingTypes.해당없음 })
+            {
+                Assert.Equal(type, BusinessUtil.GetCodeId(Codes.CancerSharingType, type.ToString("D")).GetEnum<CancerSharingTypes>());
+            }
+            var cancer = BusinessUtil.GetCodeId(Codes.SamFileDataType, TypeValue.SamFileDataTypeNames[SamFileDataTypes.Cancer]);
+            Assert.Equal(SamFileDataTypes.Cancer, cancer.GetEnum<SamFileDataTypes>());
+            // An unknown name gives -1, which reads back as None.
+            Assert.Equal(-1, BusinessUtil.GetCodeId(Codes.SamFileDataType, TypeValue.SamFileDataTypeNames[SamFileDataTypes.None]));
+            Assert.Equal(SamFileDataTypes.None, (-1).GetEnum<SamFileDataTypes>());
+        }
+    }
+}

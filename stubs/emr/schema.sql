@@ -116,11 +116,11 @@ CREATE TABLE TUMENDOSCOPY (
     SNO serial PRIMARY KEY, CNO varchar, WNO integer, JSDATE date, DOCTOR varchar, CHECKUPJSON text
 );
 
--- Vital signs: only the columns the module's SQL names.
-CREATE TABLE VITAL (CNO varchar, INDATE date);
-CREATE TABLE VTG (CNO varchar, INDATE date);
-CREATE TABLE VTGROUP (GNO integer PRIMARY KEY);
-CREATE TABLE VITALNAME (SDATE date);
+-- Vital signs: values V1 to V10, named by N1 to N10 of VITALNAME (basic) or of the group's VTGROUP row.
+CREATE TABLE VITAL (CNO varchar, INDATE date, V1 varchar, V2 varchar, V3 varchar, V4 varchar, V5 varchar, V6 varchar, V7 varchar, V8 varchar, V9 varchar, V10 varchar);
+CREATE TABLE VTG (CNO varchar, INDATE date, GNO integer, V1 varchar, V2 varchar, V3 varchar, V4 varchar, V5 varchar, V6 varchar, V7 varchar, V8 varchar, V9 varchar, V10 varchar);
+CREATE TABLE VTGROUP (GNO integer PRIMARY KEY, GNAME varchar, ORDERNO integer, N1 varchar, N2 varchar, N3 varchar, N4 varchar, N5 varchar, N6 varchar, N7 varchar, N8 varchar, N9 varchar, N10 varchar);
+CREATE TABLE VITALNAME (SDATE date, N1 varchar, N2 varchar, N3 varchar, N4 varchar, N5 varchar, N6 varchar, N7 varchar, N8 varchar, N9 varchar, N10 varchar);
 
 ------------------------------------------------------------------------------------------
 -- Tables kept per year ({yyyy}) and, where the name has {x}, per patient class (O outpatient, I inpatient)

@@ -3,11 +3,22 @@ using System;
 namespace NorlaDor.Alromex.Checkup2.Database.Model
 {
     /// <summary>
-    /// A row of VITAL: the measurements of a patient (CNO) on a day (INDATE).
+    /// A row of VITAL: the measurements of a patient (CNO) on a day (INDATE), one per column V1 to V10, named by
+    /// the columns N1 to N10 of VITALNAME.
     /// </summary>
     public class Vital
     {
         public string Cno { get; set; }
         public DateTime InDate { get; set; }
+        public string V1 { get; set; }
+        public string V2 { get; set; }
+        public string V3 { get; set; }
+        public string V4 { get; set; }
+        public string V5 { get; set; }
+        public string V6 { get; set; }
+        public string V7 { get; set; }
+        public string V8 { get; set; }
+        public string V9 { get; set; }
+        public string V10 { get; set; }
     }
 }

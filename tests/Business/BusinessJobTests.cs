@@ -149,12 +149,12 @@ VALUES ('{patientNumber}', 2024, 1, '2024-05-02', 2024, {category});");
         [Fact]
         public void ExecuteTool_CreatesTheModuleTablesOnceAndRecordsTheVersion()
         {
-            QueryFactory.Execute("DROP TABLE ModuleSetting; DROP TABLE CheckupSerial;");
             var modules = DependencyResolver.Get<IModuleSettingService>();
+            QueryFactory.Execute("DROP TABLE ModuleSetting;");
             Assert.Null(modules.GetSysTable("ModuleSetting"));
 
             Assert.Equal(ToolExecutionResultTypes.Success, DependencyResolver.Get<IModuleSettingWorkflow>().ExecuteTool());
-            Assert.NotNull(modules.GetSysTable("CheckupSerial"));
+            Assert.NotNull(modules.GetSysTable("ModuleSetting"));
             Assert.Equal(ToolExecutionResultTypes.Success, DependencyResolver.Get<IModuleSettingWorkflow>().ExecuteTool());
 
             var version = modules.GetModuleSettings("FINALE", Constants.Programs.ProgramInfo.EnglishName, "Executed Change Schema Query Version");

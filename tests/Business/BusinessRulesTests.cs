@@ -14,7 +14,6 @@ using NorlaDor.Alromex.Checkup2.Common;
 using NorlaDor.Alromex.Checkup2.Database.DAO;
 using NorlaDor.Alromex.Checkup2.Database.Factory;
 using NorlaDor.Alromex.Checkup2.Tests.Database;
-using SimpleInjector;
 using Xunit;
 using GeneralFirst = NorlaDor.Alromex.Checkup2.Business.Model.CheckupResults.GeneralFirst;
 
@@ -24,17 +23,8 @@ namespace NorlaDor.Alromex.Checkup2.Tests.Business
     /// Reference values and pre-inspection checks, read from the module's tables in the stand-in database.
     /// </summary>
     [Collection(StubDatabaseCollection.Name)]
-    public class BusinessRulesTests
+    public class BusinessRulesTests : IClassFixture<ProgramContainer>
     {
-        static BusinessRulesTests()
-        {
-            // The registrations these jobs resolve (DI/BusinessKernelFactory waits for issue 6).
-            var container = new Container();
-            container.Register<ICheckupReferenceValueService, CheckupReferenceValueService>();
-            container.Register<ICheckupReferenceValueWorkflow, CheckupReferenceValueWorkflow>();
-            container.Register<ICheckupPreInspectionService, CheckupPreInspectionService>();
-            DependencyResolver.SetContainer(container);
-        }
 
         [Fact]
         public void ReferenceValueUtil_JudgesEachSideOfABoundary()

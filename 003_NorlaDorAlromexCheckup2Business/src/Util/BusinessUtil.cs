@@ -28,7 +28,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
         /// This maps a code ID to an enum member by the code's Name. Only codes that have a GroupID
         /// are mapped, and an unknown ID or a root code returns the enum's None or default value.
         /// </summary>
-        public static T GetEnum<T>(int codeId) where T : struct, IConvertible
+        public static T GetEnum<T>(this int codeId) where T : struct, IConvertible
         {
             if (!typeof(T).IsEnum)
             {
@@ -155,7 +155,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
         /// </summary>
         /// <param name="generalQuestionnaire"></param>
         /// <returns></returns>
-        public static double GetWeekAvgDrink(GeneralQuestionnaire generalQuestionnaire)
+        public static double GetWeekAvgDrink(this GeneralQuestionnaire generalQuestionnaire)
         {
             // There is no null check here, unlike GetAvgDrink, so a null questionnaire throws. The
             // result is the average drinks per occasion multiplied by the occasions per week from
@@ -169,7 +169,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
         /// </summary>
         /// <param name="generalQuestionnaire"></param>
         /// <returns></returns>
-        public static double GetMaxDrink(GeneralQuestionnaire generalQuestionnaire)
+        public static double GetMaxDrink(this GeneralQuestionnaire generalQuestionnaire)
         {
             if (generalQuestionnaire == null)
             {
@@ -192,7 +192,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
         /// <param name="sex"></param>
         /// <param name="age"></param>
         /// <returns></returns>
-        public static bool GetIsOverDrinking(GeneralQuestionnaire generalQuestionnaire, 성별 sex, int age)
+        public static bool GetIsOverDrinking(this GeneralQuestionnaire generalQuestionnaire, 성별 sex, int age)
         {
             var weekAvgDrink = GetWeekAvgDrink(generalQuestionnaire);
 
@@ -203,21 +203,21 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
             // and sex None is never over.
             if (age < 65)
             {
-                if (성별.남성.Equals(sex) && weekAvgDrink > 14)
+                if (성별.남.Equals(sex) && weekAvgDrink > 14)
                 {
                     result = true;
                 }
-                else if (성별.여성.Equals(sex) && weekAvgDrink > 7)
+                else if (성별.여.Equals(sex) && weekAvgDrink > 7)
                 {
                     result = true;
                 }
             }
 
-            else if (age >= 65 && 성별.남성.Equals(sex) && weekAvgDrink > 7)
+            else if (age >= 65 && 성별.남.Equals(sex) && weekAvgDrink > 7)
             {
                 result = true;
             }
-            else if (age >= 65 && 성별.여성.Equals(sex) && weekAvgDrink > 3)
+            else if (age >= 65 && 성별.여.Equals(sex) && weekAvgDrink > 3)
             {
                 result = true;
             }
@@ -231,13 +231,13 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
         /// <param name="generalQuestionnaire"></param>
         /// <param name="sex"></param>
         /// <returns></returns>
-        public static bool GetIsHeavyDrinking(GeneralQuestionnaire generalQuestionnaire, 성별 sex)
+        public static bool GetIsHeavyDrinking(this GeneralQuestionnaire generalQuestionnaire, 성별 sex)
         {
             var maxDrink = GetMaxDrink(generalQuestionnaire);
             bool result = false;
             switch (sex)
             {
-                case 성별.남성:
+                case 성별.남:
                     // The binge thresholds compare strictly against the maximum drinks on one
                     // occasion: more than 4 for men and more than 3 for women. Sex None is never
                     // heavy drinking.
@@ -246,13 +246,13 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
                         result = true;
                     }
                     break;
-                case 성별.여성:
+                case 성별.여:
                     if (maxDrink > 3)
                     {
                         result = true;
                     }
                     break;
-                case 성별.None:
+                case 성별.중성:
                     break;
                 default:
                     break;
@@ -634,25 +634,25 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
             switch (method)
             {
                 case "1":
-                    double k = sex == 성별.여성 ? 0.742 : 1;
+                    double k = sex == 성별.여 ? 0.742 : 1;
                     // Zero creatinine or zero age makes Math.Pow return infinity. Casting infinity
                     // or NaN to int does not throw in unchecked code, so the result is
                     // unspecified.
                     return (int)(186 * Math.Pow(bloodSerumCreatinine, -1.154) * Math.Pow(age, -0.203) * k);
                 case "2":
-                    double a = sex == 성별.여성 ? 0.742 : 1;
+                    double a = sex == 성별.여 ? 0.742 : 1;
                     // Same as method "1", except the constant is 175 instead of 186. The same
                     // inputs therefore give about 6% less before truncation.
                     return (int)(175 * Math.Pow(bloodSerumCreatinine, -1.154) * Math.Pow(age, -0.203) * a);
                 case "3":
                     // Any sex other than 남성, including None, takes the female constants (144 and
                     // 0.7). Methods "1" and "2" do the opposite and treat only 여성 as female.
-                    int b = sex == 성별.남성 ? 141 : 144;
-                    double q = sex == 성별.남성 ? 0.9 : 0.7;
+                    int b = sex == 성별.남 ? 141 : 144;
+                    double q = sex == 성별.남 ? 0.9 : 0.7;
                     // The exponent depends on both sex and whether creatinine is at or below that
                     // sex's knee value q. Values at or below the knee get a shallower slope
                     // (-0.411 men, -0.329 women), and values above it get -1.209.
-                    double alpha = sex == 성별.남성 ? bloodSerumCreatinine <= 0.9 ? -0.411 : -1.209 : bloodSerumCreatinine <= 0.7 ? -0.329 : -1.209;
+                    double alpha = sex == 성별.남 ? bloodSerumCreatinine <= 0.9 ? -0.411 : -1.209 : bloodSerumCreatinine <= 0.7 ? -0.329 : -1.209;
                     // Calculated as b × (Scr/q)^alpha × 0.993^age. For a 50-year-old man with Scr
                     // 1.2: 141 × (1.2/0.9)^-1.209 × 0.993^50, about 141 × 0.706 × 0.704 ≈ 70.
                     return (int)(b * Math.Pow(bloodSerumCreatinine / q, alpha) * Math.Pow(0.993, age));

@@ -218,6 +218,10 @@ namespace NorlaDor.Alromex.Checkup2.Common
             public static readonly string ConfirmUnSaveValue = "저장되지 않은 항목이 있습니다. 그래도 종료하시겠습니까?";
             public static readonly string ConfirmInspectionUnSaveValue = "저장되지 않은 항목이 있습니다.\r\n그래도 사전점검을 종료하시겠습니까?";
             public static readonly string ConfirmLogout = "저장되지 않은 항목이 있습니다. 그래도 로그아웃 하시겠습니까?";
+            public static readonly string NotAuthenticatedPc = "등록되지 않은 PC입니다.\r\n등록된 PC에서 로그인해 주세요.";
+            public static readonly string InvalidUser = "아이디 또는 비밀번호가 올바르지 않습니다.";
+            public static readonly string NoPermissions = "접근 권한이 없는 사용자입니다.";
+            public static readonly string PasswordsExceedMaximum = "비밀번호를 5회 이상 잘못 입력하여 로그인할 수 없습니다.\r\n관리자에게 문의해 주세요.";
             public static readonly string ConfirmChangeCheckup = 
                     "입력된 검사결과가 저장되지 않았습니다. 저장하시겠습니까?\n\n" +
                     "예(Y)       : 현재의 수검자 검사 결과 값이 저장됩니다.\n" +

@@ -125,7 +125,7 @@ namespace Microsoft.Web.WebView2.WinForms
         /// </summary>
         private void Navigate()
         {
-            var context = SynchronizationContext.Current ?? new WindowsFormsSynchronizationContext();
+            var context = SynchronizationContext.Current as WindowsFormsSynchronizationContext ?? new WindowsFormsSynchronizationContext();
 
             context.Post(_ =>
             {

@@ -8,6 +8,7 @@ using NorlaDor.Alromex.Checkup2.Business.Factory;
 using NorlaDor.Alromex.Checkup2.Business.Model;
 using NorlaDor.Alromex.Checkup2.Business.Util;
 using NorlaDor.Alromex.Checkup2.Common;
+using NorlaDor.Alromex.Checkup2.Common.Helper;
 
 namespace NorlaDor.Alromex.Checkup2.App.View.Forms
 {

@@ -224,10 +224,18 @@ namespace NorlaDor.Alromex.Checkup2.App.View.Forms
         }
 
         /// <summary>
-        /// 설정: opens FormSetting (issue 12).
+        /// 설정: opens FormSetting on its first page.
         /// </summary>
         private void btnSetting_Click(object sender, EventArgs e)
         {
+            try
+            {
+                OpenSetting(0);
+            }
+            catch (Exception ex)
+            {
+                LogService.Instance.Error(ex);
+            }
         }
 
         #endregion

@@ -4,7 +4,7 @@ using System;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
 using Common;
-using Common.Constants;
+using static Common.Constants;
 using Common.Util;
 using UserControls.Settings;
 
@@ -47,6 +47,26 @@ public class SettingSisBridge
         catch (Exception e)
         {
             LogService.Instance.Error(e);
+        }
+    }
+
+    /// <summary>
+    /// 청구연동 설정 저장: the page sends the whole SisSetting; it is kept encrypted.
+    /// </summary>
+    public bool SaveSisSetting(string sisSettingJson)
+    {
+        try
+        {
+            Business.DI.DependencyResolver.Get<Business.Workflow.Interface.IUserSettingWorkflow>()
+                .SaveSisSetting(Newtonsoft.Json.JsonConvert.DeserializeObject<Business.Model.SisSetting>(sisSettingJson));
+            Forms.FormAlert.Instance.ShowAlert(Messages.SaveCompleted, AlertType.Success);
+            return true;
+        }
+        catch (Exception e)
+        {
+            LogService.Instance.Error(e);
+            Forms.FormAlert.Instance.ShowAlert(Messages.SaveError, AlertType.Error);
+            return false;
         }
     }
 }

@@ -11,7 +11,7 @@ using NorlaDor.Alromex.Checkup2.App.View.UserControls.Settings;
 using NorlaDor.Alromex.Checkup2.Business.Configuration;
 using NorlaDor.Alromex.Checkup2.Business.Model;
 using NorlaDor.Alromex.Checkup2.Common;
-using NorlaDor.Alromex.Checkup2.Common.Constants;
+using static NorlaDor.Alromex.Checkup2.Common.Constants;
 
 namespace NorlaDor.Alromex.Checkup2.App.View.Bridges
 {
@@ -127,6 +127,32 @@ namespace NorlaDor.Alromex.Checkup2.App.View.Bridges
             FormLoading formLoading = new FormLoading("메일 발송 테스트", "메일 발송 테스트를 진행중입니다...", myAction, null);
             formLoading.SetTheme(Settings.Default.IsDarkTheme);
             formLoading.Show();
+        }
+
+        /// <summary>
+        /// 이메일 발송 설정 저장. Settings in use must pass CheckSmtpSetting; settings switched off are
+        /// kept as they are.
+        /// </summary>
+        public bool SaveSmtpSetting(string smtpSettingJson)
+        {
+            try
+            {
+                var smtpSetting = JsonConvert.DeserializeObject<SmtpSetting>(smtpSettingJson);
+                if (smtpSetting.IsUseSmtp && !_ucSmtp.CheckSmtpSetting(smtpSetting))
+                {
+                    return false;
+                }
+
+                Business.DI.DependencyResolver.Get<Business.Workflow.Interface.IUserSettingWorkflow>().SaveSmtpSetting(smtpSetting);
+                FormAlert.Instance.ShowAlert(Constants.Messages.SaveCompleted, AlertType.Success);
+                return true;
+            }
+            catch (Exception e)
+            {
+                LogService.Instance.Error(e);
+                FormAlert.Instance.ShowAlert(Constants.Messages.SaveError, AlertType.Error);
+                return false;
+            }
         }
 
         public void OpenFormHowToSetSmtpSetting()

@@ -696,7 +696,7 @@ namespace NorlaDor.Alromex.Checkup2.App.View.UserControls
                 BackColor = _isDarkMode ? Themes.Dark.MainBackColor : Themes.Light.MainBackColor2,
                 DefaultBackgroundColor = _isDarkMode ? Themes.Dark.MainBackColor : Themes.Light.MainBackColor2,
                 Dock = DockStyle.Fill,
-                Source = new Uri("file:\\\\" + htmlPath),
+                Source = new Uri(htmlPath),
                 Tag = tag
             };
             webView.NavigationCompleted += webView_NavigationCompleted;

@@ -66,7 +66,7 @@ namespace NorlaDor.Alromex.Checkup2.App.View
             return isLocatedInWorkingArea;
         }
 
-        public static Image GetBtnStatusImage(CheckupResultStatusTypes checkupResultStatus, bool isDarkMode, bool isActive)
+        public static Image GetBtnStatusImage(CheckupResultStatusTypes checkupResultStatus, bool isDarkMode, bool isActive = false)
         {
             Bitmap img;
 

@@ -101,6 +101,14 @@ namespace Microsoft.Web.WebView2.WinForms
         }
 
         /// <summary>
+        /// Runs the script on the page's core, as the real control does; null before the core is made.
+        /// </summary>
+        public Task<string> ExecuteScriptAsync(string script)
+        {
+            return CoreWebView2?.ExecuteScriptAsync(script);
+        }
+
+        /// <summary>
         /// Navigates to the current Source again.
         /// </summary>
         public void Reload()

@@ -210,11 +210,21 @@ namespace NorlaDor.Alromex.Checkup2.App.View.Forms
         }
 
         /// <summary>
-        /// 수검자: opens FormExaminee (issue 8).
+        /// 수검자: opens FormExaminee (FormMain.Checkup.cs).
         /// </summary>
         private void btnExaminee_Click(object sender, EventArgs e)
         {
+            try
+            {
+                OpenExaminee();
+            }
+            catch (Exception ex)
+            {
+                LogService.Instance.Error(ex);
+            }
         }
+
+        partial void OpenExaminee();
 
         /// <summary>
         /// 출력/청구: opens FormPrintAndClaim (issue 10).

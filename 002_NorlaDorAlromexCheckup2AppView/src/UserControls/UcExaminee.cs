@@ -26,6 +26,7 @@ using NorlaDor.Alromex.Checkup2.Common.Util;
 using Application = System.Windows.Forms.Application;
 using GeneralQuestionnaire = NorlaDor.Alromex.Checkup2.Business.Model.CheckupResults.GeneralQuestionnaire;
 using Regex = System.Text.RegularExpressions.Regex;
+using Dic = NorlaDor.Alromex.Checkup2.Common.Dic;
 
 namespace NorlaDor.Alromex.Checkup2.App.View.UserControls
 {
@@ -310,7 +311,7 @@ namespace NorlaDor.Alromex.Checkup2.App.View.UserControls
                         Text = text,
                         BackColor = _isDarkMode ? Themes.Dark.NavBtnBackColorNormal : Themes.Light.NavBtnBackColorNormal,
                         ForeColor = _isDarkMode ? Themes.Dark.NavBtnForeColorNormal : Themes.Light.NavBtnForeColorNormal,
-                        Image = ViewUtil.GetBtnStatusImage(checkupResult?.ResultStatus ?? CheckupResultStatusTypes.BeforeFetch, Settings.Default.IsDarkTheme),
+                        Image = ViewUtil.GetBtnStatusImage(checkupResult?.ResultStatus ?? CheckupResultStatusTypes.BeforeFetch, Properties.Settings.Default.IsDarkTheme),
                         ImageAlign = System.Drawing.ContentAlignment.MiddleLeft,
                         TextAlign = System.Drawing.ContentAlignment.MiddleRight,
                         TextImageRelation = TextImageRelation.Overlay,
@@ -394,7 +395,7 @@ namespace NorlaDor.Alromex.Checkup2.App.View.UserControls
                     btn.ForeColor = _isDarkMode
                         ? (isActive ? Themes.Dark.NavBtnForeColorActivated : Themes.Dark.NavBtnForeColorNormal)
                         : (isActive ? Themes.Light.NavBtnForeColorActivated : Themes.Light.NavBtnForeColorNormal);
-                    btn.Image = ViewUtil.GetBtnStatusImage(checkupResult?.ResultStatus ?? CheckupResultStatusTypes.BeforeFetch, Settings.Default.IsDarkTheme, isActive);
+                    btn.Image = ViewUtil.GetBtnStatusImage(checkupResult?.ResultStatus ?? CheckupResultStatusTypes.BeforeFetch, Properties.Settings.Default.IsDarkTheme, isActive);
 
                     btn.Tag = checkupResult;
                 }
@@ -1697,7 +1698,7 @@ namespace NorlaDor.Alromex.Checkup2.App.View.UserControls
             {
                 if (_selectedWebView != null)
                 {
-                    Settings.Default.UcExamineeZoomFactor = _selectedWebView.ZoomFactor;
+                    Properties.Settings.Default.UcExamineeZoomFactor = _selectedWebView.ZoomFactor;
                 }
 
                 if (pnlWebView.Controls.Count > 0)
@@ -1714,7 +1715,7 @@ namespace NorlaDor.Alromex.Checkup2.App.View.UserControls
                         _selectedWebView = existWebView;
                         _selectedWebView.BringToFront();
                         _selectedWebView.Focus();
-                        _selectedWebView.ZoomFactor = Settings.Default.UcExamineeZoomFactor;
+                        _selectedWebView.ZoomFactor = Properties.Settings.Default.UcExamineeZoomFactor;
                         SetValueDecideByOtherResult(_selectedWebView);
                         return;
                     }
@@ -1724,7 +1725,7 @@ namespace NorlaDor.Alromex.Checkup2.App.View.UserControls
                 var webView = CreateWebView(tag);
                 webView.BringToFront();
                 _selectedWebView = webView;
-                _selectedWebView.ZoomFactor = Settings.Default.UcExamineeZoomFactor;
+                _selectedWebView.ZoomFactor = Properties.Settings.Default.UcExamineeZoomFactor;
             }
             catch (Exception exception)
             {
@@ -1897,7 +1898,7 @@ namespace NorlaDor.Alromex.Checkup2.App.View.UserControls
                         var model = _isViewOnly
                             ? CheckupUtil.CreateModel(page, _isViewOnly)
                             : _userSettingWorkflow.GetModelWithDefaultValueAndOrderJson(
-                                CheckupUtil.CreateModel(page, false, Settings.Default.IsQuestionnaireEmpty), _selectedExaminee.Checkup);
+                                CheckupUtil.CreateModel(page, false, Properties.Settings.Default.IsQuestionnaireEmpty), _selectedExaminee.Checkup);
 
                         resultObject = CheckupUtil.SetDefaultDateAndUser(_selectedExaminee.Checkup, page, JsonConvert.SerializeObject(model), _isViewOnly);
                     }
@@ -2092,7 +2093,7 @@ namespace NorlaDor.Alromex.Checkup2.App.View.UserControls
                     await _vitalSignWorkflow.GetVitalSignAsync(_selectedExaminee.Checkup).ContinueWith(r => _selectedExaminee.VitalSign = r.Result);
 
                     // The creatinine rounding setting is passed negated.
-                    await _alromexFetchWorkflow.GetExamsAsync(_selectedExaminee.Checkup, !Settings.Default.isBloodSerumCreatinineRound).ContinueWith(r => _selectedExaminee.Exams = r.Result);
+                    await _alromexFetchWorkflow.GetExamsAsync(_selectedExaminee.Checkup, !Properties.Settings.Default.isBloodSerumCreatinineRound).ContinueWith(r => _selectedExaminee.Exams = r.Result);
                     await _alromexFetchWorkflow.GetGastroscopeAsync(_selectedExaminee.Checkup).ContinueWith(r => _selectedExaminee.Gastroscope = r.Result);
                 }
                 catch (Exception exception)
@@ -2312,7 +2313,7 @@ namespace NorlaDor.Alromex.Checkup2.App.View.UserControls
                         // Unless IsAutoDiseaseByDiagnosis is set, the user confirms the flagged
                         // diseases. Any answer other than Yes drops them all before the judgment
                         // is made.
-                        if (!Settings.Default.IsAutoDiseaseByDiagnosis && HasAnyTrue(diseases))
+                        if (!Properties.Settings.Default.IsAutoDiseaseByDiagnosis && HasAnyTrue(diseases))
                         {
                             if (new FormCheckupDiseaseCheck(diseases).ShowDialog() != DialogResult.Yes)
                             {
@@ -2329,7 +2330,7 @@ namespace NorlaDor.Alromex.Checkup2.App.View.UserControls
                         generalFirstTab.CoreWebView2?.ExecuteScriptAsync("setJudgmentValue(" + JsonConvert.SerializeObject(generalFirstJudgment) + ")");
 
                         //일반검진 판정 요약
-                        if (Settings.Default.FormAutoJudgeSummaryNoShow)
+                        if (Properties.Settings.Default.FormAutoJudgeSummaryNoShow)
                         {
                             break;
                         }
@@ -2546,7 +2547,7 @@ namespace NorlaDor.Alromex.Checkup2.App.View.UserControls
         {
             Invoke((Action)(() =>
             {
-                var separator = Settings.Default.AutoAdviceLineBreak ? "\n\n" : "\n";
+                var separator = Properties.Settings.Default.AutoAdviceLineBreak ? "\n\n" : "\n";
                 var advice = string.Join(separator, checkupAutoAdviceLibraries.Where(x => x != null && x.AdviceLibraryType == adviceLibraryType).Select(y => y.Advice));
                 if (string.IsNullOrWhiteSpace(advice)) return;
 

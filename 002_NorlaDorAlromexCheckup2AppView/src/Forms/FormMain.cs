@@ -227,11 +227,21 @@ namespace NorlaDor.Alromex.Checkup2.App.View.Forms
         partial void OpenExaminee();
 
         /// <summary>
-        /// 출력/청구: opens FormPrintAndClaim (issue 10).
+        /// 출력/청구: opens FormPrintAndClaim (FormMain.PrintAndClaim.cs).
         /// </summary>
         private void btnPrintAndClaim_Click(object sender, EventArgs e)
         {
+            try
+            {
+                OpenPrintAndClaim();
+            }
+            catch (Exception ex)
+            {
+                LogService.Instance.Error(ex);
+            }
         }
+
+        partial void OpenPrintAndClaim();
 
         /// <summary>
         /// 설정: opens FormSetting on its first page.

@@ -129,7 +129,7 @@ namespace NorlaDor.Alromex.Checkup2.App.View.Forms
                 {
                     if (_isPrint)
                     {
-                        new Alromex.Print.Pdf.Print().PrintPdf(fullFilePathName, new PrinterSettings { PrinterName = Settings.Default.MainPrinterName });
+                        new global::Alromex.Print.Pdf.Print().PrintPdf(fullFilePathName, new PrinterSettings { PrinterName = Settings.Default.MainPrinterName });
                         checkup.RecordSheetPrintedAt = DateTime.Now;
                         _checkupWorkflow.UpdateCheckup(checkup);
                     }

@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-using System.Linq;
 using Newtonsoft.Json;
 using NorlaDor.Alromex.Checkup2.App.Properties;
 using NorlaDor.Alromex.Checkup2.Business.DI;
@@ -20,43 +18,6 @@ namespace NorlaDor.Alromex.Checkup2.App.View
         /// 결과통보서 페이지 (Settings.NotificationPageSaving이면 용지 절약 양식)
         /// </summary>
         public static string NotificationHtml => Settings.Default.NotificationPageSaving ? Uris.CheckupResultNotificationPageSavingHtml : Uris.CheckupResultNotificationHtml;
-
-        /// <summary>
-        /// 출력 선택(FormCheckupPrintSelect, CheckupUtil.GetCheckupPrintSelects)의 항목을 결과통보서 양식별 항목으로 펼칩니다.
-        /// 양식별 Factory가 검진 내역과 결과를 보고 해당하지 않는 양식은 만들지 않습니다.
-        /// </summary>
-        public static List<CheckupPrintItemTypes> GetPrintItems(IEnumerable<CheckupPrintItemTypes> printSelects)
-        {
-            var printItems = new List<CheckupPrintItemTypes> { CheckupPrintItemTypes.Common };
-
-            foreach (var printSelect in printSelects)
-            {
-                switch (printSelect)
-                {
-                    case CheckupPrintItemTypes.GeneralFirst:
-                        printItems.AddRange(new[] { printSelect, CheckupPrintItemTypes.Result, CheckupPrintItemTypes.GeneralFirstAdvice, CheckupPrintItemTypes.HealthGeneralAdvice, CheckupPrintItemTypes.MedicaidGeneralFirstResult, CheckupPrintItemTypes.건강위험평가 });
-                        break;
-                    case CheckupPrintItemTypes.GeneralSecond:
-                        printItems.AddRange(new[] { printSelect, CheckupPrintItemTypes.LifeStyle, CheckupPrintItemTypes.ObesityPrescription });
-                        break;
-                    case CheckupPrintItemTypes.OccultBlood:
-                        printItems.AddRange(new[] { printSelect, CheckupPrintItemTypes.ColorectalCancerFitResult });
-                        break;
-                    case CheckupPrintItemTypes.Colonoscopy:
-                        printItems.AddRange(new[] { printSelect, CheckupPrintItemTypes.ColorectalCancerCsResult });
-                        break;
-                    case CheckupPrintItemTypes.LiverCancerFirst:
-                    case CheckupPrintItemTypes.LiverCancerSecond:
-                        printItems.AddRange(new[] { printSelect, CheckupPrintItemTypes.UltrasoundLiverCancer, CheckupPrintItemTypes.AlphaFetoproteinLiverCancer });
-                        break;
-                    default:
-                        printItems.Add(printSelect);
-                        break;
-                }
-            }
-
-            return printItems.Distinct().ToList();
-        }
 
         /// <summary>
         /// 결과통보서 페이지의 setNotification()에 넘기는 JSON: 양식 값(PrintSetValue)과 양식 HTML(PrintHtml)

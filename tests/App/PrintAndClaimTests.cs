@@ -22,6 +22,7 @@ using NorlaDor.Alromex.Checkup2.Database.Factory;
 using NorlaDor.Alromex.Checkup2.Tests.Business;
 using NorlaDor.Alromex.Checkup2.Tests.Database;
 using SmtpStandIn;
+using CheckupResults = NorlaDor.Alromex.Checkup2.Business.Model.CheckupResults;
 using Xunit;
 
 namespace NorlaDor.Alromex.Checkup2.Tests.App
@@ -121,7 +122,9 @@ namespace NorlaDor.Alromex.Checkup2.Tests.App
                     foreach (var checkup in ids.Select(id => Workflow.GetCheckup(id)))
                     {
                         checkup.NoticeReceptionType = NoticeReceptionTypes.Email;
+                        checkup.Patient.Email = checkup.ID == ids[0] ? "kim@example.com" : string.Empty;
                         Workflow.UpdateCheckup(checkup);
+                        Workflow.UpdatePatientContact(checkup);
                     }
 
                     var view = OpenPrintList(day, ids);
@@ -184,12 +187,15 @@ namespace NorlaDor.Alromex.Checkup2.Tests.App
         {
             Screen(() =>
             {
-                var (day, ids) = InsertClaimableCheckups();
-                var noNoticeDate = InsertCheckups("00000003").Ids[0];
-                var view = OpenPrintList(day, ids.Concat(new[] { noNoticeDate }).ToArray());
+                var (day, all) = InsertClaimableCheckups("00000001", "00000002", "00000003");
+                var ids = all.Take(2).ToArray();
+                var noNoticeDate = Workflow.GetCheckup(all[2]);
+                noNoticeDate.ResultNotificationDate = DateTime.MinValue;
+                Workflow.UpdateCheckup(noNoticeDate);
+                var view = OpenPrintList(day, all);
                 Settings.Default.ClaimFilePath = TempFolder();
 
-                Answering(DialogResult.OK, () => Post(view, "claim", noNoticeDate));
+                Answering(DialogResult.OK, () => Post(view, "claim", noNoticeDate.ID));
                 Assert.Empty(Directory.GetFiles(Settings.Default.ClaimFilePath));
 
                 Post(view, "claim", ids);
@@ -229,6 +235,8 @@ namespace NorlaDor.Alromex.Checkup2.Tests.App
         {
             Screen(() =>
             {
+                // The claim statements go beside the program (here the test host), where ClaimFileUtil reads them.
+                CopyBesideTheProgram(Path.Combine("Resources", "ClaimStatement"));
                 var (file, claimView) = MakeClaimFile();
                 var claimId = DependencyResolver.Get<ICheckupClaimWorkflow>().GetCheckupClaim(Path.GetDirectoryName(file), Path.GetFileName(file)).ID;
                 var editView = View(claimView.FindForm(), "wvClaimEdit");
@@ -252,7 +260,7 @@ namespace NorlaDor.Alromex.Checkup2.Tests.App
             Screen(() =>
             {
                 var (day, ids) = InsertCheckups("00000001", "00000002");
-                InsertResult(ids[0], CheckupResultCategoryDetailTypes.GeneralFirst, "{\"CheckupDate\":\"20240501\",\"Height\":\"170\"}");
+                InsertGeneralResults(ids[0], "170");
                 var form = new FormPrintAndClaim();
                 form.Show();
                 var view = View(form, "wvRecordSheet");
@@ -296,15 +304,38 @@ VALUES ('{patientNumber}', 2024, {i + 1}, '{day:yyyy-MM-dd}', 2024, {category}, 
         }
 
         /// <summary>
-        /// Two examinees of one day with a general questionnaire and exam result and a notice date.
+        /// A general questionnaire and exam result, as the result pages save them.
         /// </summary>
-        private static (DateTime Day, int[] Ids) InsertClaimableCheckups()
+        private static void InsertGeneralResults(int checkupId, string height)
         {
-            var (day, ids) = InsertCheckups("00000001", "00000002");
+            InsertResult(checkupId, CheckupResultCategoryDetailTypes.GeneralQuestionnaire, ResultJson<CheckupResults.GeneralQuestionnaire>(x => { }));
+            InsertResult(checkupId, CheckupResultCategoryDetailTypes.GeneralFirst, ResultJson<CheckupResults.GeneralFirst>(x => x.PhysicalHeight = height));
+        }
+
+        /// <summary>
+        /// A result as the result page saves it: every text field filled, empty unless set.
+        /// </summary>
+        private static string ResultJson<T>(Action<T> set) where T : new()
+        {
+            var result = new T();
+            foreach (var property in typeof(T).GetProperties().Where(x => x.PropertyType == typeof(string) && x.CanWrite && x.GetValue(result) == null))
+            {
+                property.SetValue(result, string.Empty);
+            }
+
+            set(result);
+            return JsonConvert.SerializeObject(result);
+        }
+
+        /// <summary>
+        /// Examinees of one day with a general questionnaire and exam result and a notice date.
+        /// </summary>
+        private static (DateTime Day, int[] Ids) InsertClaimableCheckups(params string[] patientNumbers)
+        {
+            var (day, ids) = InsertCheckups(patientNumbers);
             foreach (var id in ids)
             {
-                InsertResult(id, CheckupResultCategoryDetailTypes.GeneralQuestionnaire, "{}");
-                InsertResult(id, CheckupResultCategoryDetailTypes.GeneralFirst, $"{{\"Height\":\"{(id == ids[0] ? "170.46" : "175")}\"}}");
+                InsertGeneralResults(id, id == ids[0] ? "170.46" : "175");
                 var checkup = Workflow.GetCheckup(id);
                 checkup.ResultNotificationDate = day;
                 Workflow.UpdateCheckup(checkup);
@@ -318,7 +349,7 @@ VALUES ('{patientNumber}', 2024, {i + 1}, '{day:yyyy-MM-dd}', 2024, {category}, 
         /// </summary>
         private static (string File, WebView2 ClaimView) MakeClaimFile()
         {
-            var (day, ids) = InsertClaimableCheckups();
+            var (day, ids) = InsertClaimableCheckups("00000001", "00000002");
             var view = OpenPrintList(day, ids);
             Settings.Default.ClaimFilePath = TempFolder();
             Post(view, "claim", ids);
@@ -441,6 +472,17 @@ VALUES ('{patientNumber}', 2024, {i + 1}, '{day:yyyy-MM-dd}', 2024, {category}, 
         private static void Wait(Func<bool> condition)
         {
             Assert.True(UiThread.WaitFor(condition));
+        }
+
+        private static void CopyBesideTheProgram(string folder)
+        {
+            var source = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folder);
+            foreach (var file in Directory.GetFiles(source, "*", SearchOption.AllDirectories))
+            {
+                var target = Path.Combine(Application.StartupPath, folder, file.Substring(source.Length).TrimStart(Path.DirectorySeparatorChar));
+                Directory.CreateDirectory(Path.GetDirectoryName(target));
+                File.Copy(file, target, true);
+            }
         }
 
         private static string TempFolder()

@@ -22,10 +22,10 @@ namespace NorlaDor.Alromex.Checkup2.App.View.Forms
 
             foreach (var checkbox in pnlMain.Controls.OfType<CheckBox>().ToList())
             {
-                // Each checkbox's Tag must spell a CheckupPrintItemTypes member name exactly,
-                // because matching is by name text. Unoffered boxes end up unchecked and disabled,
-                // so they can never be picked.
-                if (enabledCheckupPrintItems.Any(e => e.ToString() == checkbox.Tag.ToString()))
+                // Each checkbox's Tag must spell a CheckupPrintItemTypes member name; the item is
+                // matched by value, since several names share one. Unoffered boxes end up
+                // unchecked and disabled, so they can never be picked.
+                if (enabledCheckupPrintItems.Contains((CheckupPrintItemTypes)Enum.Parse(typeof(CheckupPrintItemTypes), checkbox.Tag.ToString())))
                 {
                     // Setting Checked true raises CheckedChanged, so offered boxes start in bold.
                     checkbox.Checked = true;

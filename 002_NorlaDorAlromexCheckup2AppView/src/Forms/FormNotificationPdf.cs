@@ -147,7 +147,10 @@ namespace NorlaDor.Alromex.Checkup2.App.View.Forms
 
         private async Task Finish()
         {
-            LiveUpdateUtil.WriteUsageInformation(_isAvocado ? UsageInformationTypes.AvocadoPrint : UsageInformationTypes.CreateNotificationPdf, _completedCount.ToString());
+            if (_completedCount > 0)
+            {
+                LiveUpdateUtil.WriteUsageInformation(_isAvocado ? UsageInformationTypes.AvocadoPrint : UsageInformationTypes.CreateNotificationPdf, string.Empty);
+            }
 
             var isAllCompleted = _completedCount == _checkups.Count;
             var message = _isAvocado

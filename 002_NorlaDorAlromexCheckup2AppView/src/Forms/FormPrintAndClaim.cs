@@ -344,7 +344,7 @@ namespace NorlaDor.Alromex.Checkup2.App.View.Forms
                     }
                 }
 
-                checkup.CheckupPrintItems = NotificationUtil.GetPrintItems(printSelects);
+                checkup.CheckupPrintItems = printSelects;
             }
 
             return true;
@@ -445,7 +445,7 @@ namespace NorlaDor.Alromex.Checkup2.App.View.Forms
 
             foreach (var checkup in checkups)
             {
-                checkup.CheckupPrintItems = NotificationUtil.GetPrintItems(CheckupUtil.GetCheckupPrintSelects(checkup));
+                checkup.CheckupPrintItems = CheckupUtil.GetCheckupPrintSelects(checkup);
             }
 
             var formNotificationPdf = new FormNotificationPdf(checkups, this, true);
@@ -509,7 +509,7 @@ namespace NorlaDor.Alromex.Checkup2.App.View.Forms
                     _checkupWorkflow.UpdateCheckup(checkup);
                 }
 
-                LiveUpdateUtil.WriteUsageInformation(UsageInformationTypes.CreateClaimFile, checkups.Count.ToString());
+                LiveUpdateUtil.WriteUsageInformation(UsageInformationTypes.CreateClaimFile, string.Empty);
                 FormAlert.Instance.ShowAlert(Messages.CreateClaimFileCompleted, AlertType.Success);
 
                 await ReloadPrints();

@@ -135,7 +135,11 @@ namespace NorlaDor.Alromex.Checkup2.App.View.Forms
                 IsWebViewPrintDialogShow(false);
             }
 
-            LiveUpdateUtil.WriteUsageInformation(UsageInformationTypes.PrintNotification, printedCount.ToString());
+            if (printedCount > 0)
+            {
+                LiveUpdateUtil.WriteUsageInformation(UsageInformationTypes.PrintNotification, string.Empty);
+            }
+
             FormAlert.Instance.ShowAlert(printedCount == _checkups.Count ? Messages.PrintCompleted : Messages.PrintFail, printedCount == _checkups.Count ? AlertType.Success : AlertType.Warning);
 
             if (_formPrintAndClaim != null)

@@ -147,10 +147,9 @@ namespace NorlaDor.Alromex.Checkup2.App.View.Forms
 
         private async Task Finish()
         {
-            LiveUpdateUtil.WriteUsageInformation(_isPrint ? UsageInformationTypes.PrintRecordSheet : UsageInformationTypes.CreateRecordSheetPdf, _completedCount.ToString());
-
             if (_completedCount > 0)
             {
+                LiveUpdateUtil.WriteUsageInformation(_isPrint ? UsageInformationTypes.PrintRecordSheet : UsageInformationTypes.CreateRecordSheetPdf, string.Empty);
                 FormAlert.Instance.ShowAlert(_isPrint ? Messages.PrintCompleted : Messages.CreatePdfCompleted, AlertType.Success);
             }
 

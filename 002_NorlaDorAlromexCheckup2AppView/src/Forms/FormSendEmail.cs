@@ -232,7 +232,7 @@ namespace NorlaDor.Alromex.Checkup2.App.View.Forms
                 checkup.ResultNotificationDate = checkup.ResultNotificationDate == DateTime.MinValue ? DateTime.Today : checkup.ResultNotificationDate;
                 checkup.ResultPdfFilePath = Path.GetDirectoryName(pdfFile);
                 checkup.ResultPdfFileName = Path.GetFileName(pdfFile);
-                LiveUpdateUtil.WriteUsageInformation(checkup.NoticeReceptionType == NoticeReceptionTypes.Mobile ? UsageInformationTypes.SendDdocdocEmail : UsageInformationTypes.SendSmtpEmail, checkup.ID.ToString());
+                LiveUpdateUtil.WriteUsageInformation(checkup.NoticeReceptionType == NoticeReceptionTypes.Mobile ? UsageInformationTypes.SendDdocdocEmail : UsageInformationTypes.SendSmtpEmail, string.Empty);
             }
             else
             {

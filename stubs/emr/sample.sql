@@ -36,3 +36,9 @@ BEGIN
     EXECUTE format('INSERT INTO SUTAKCODEO%s VALUES (1, 1, 1)', y);
 END
 $$;
+
+-- Where the UBRS document server stands (UBRSUtil): on this machine, served by the UBRSClient stand-in
+-- (stubs/native), which keeps each service's files under this folder.
+INSERT INTO FOPTION (SETUPROOM, SETUPUSER, SETUPSECT, SETUPVALUE)
+VALUES ('FINALE', 'FINALE', 'UBRSServerIP', '127.0.0.1'), ('FINALE', 'FINALE', 'UBRSServerPort', '6300'),
+       ('FINALE', 'FINALE', 'UBRSubdocDirectory', '/tmp/checkup2-ubrs/UBRS/ubdoc');

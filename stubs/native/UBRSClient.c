@@ -2,23 +2,21 @@
  * Stand-in for UBRSClient.dll, the native client of the UBRS document server that keeps the consent
  * form samples (see UBRSUtil). It exports the five functions UBRSUtil declares and does the server's
  * work itself: a service, created with UBRSCreateService, keeps its files in the directory given
- * there, under the same relative paths. Only a server on this machine can be reached (127.0.0.1 or
+ * there, under the same relative paths. The server at a port remembers its services in
+ * {TMPDIR or /tmp}/UBRSClient-{port}.services, one "code<TAB>directory" line each, so that later
+ * runs find them as on the real server. Only a server on this machine can be reached (127.0.0.1 or
  * localhost); any other address answers 1000, as when the server cannot be reached. Results use the
  * server's codes: 0 done, 404 no such service or file, 409 already there.
  * Build: gcc -shared -fPIC -o libUBRSClient.so UBRSClient.c
  */
 #include <errno.h>
 #include <stdio.h>
+#include <stdlib.h>
 #include <string.h>
 #include <sys/stat.h>
 #include <unistd.h>
 
-#define MAX_SERVICES 16
 #define MAX_PATH_LEN 4096
-
-static char service_codes[MAX_SERVICES][64];
-static char service_dirs[MAX_SERVICES][MAX_PATH_LEN];
-static int service_count;
 
 /* Windows paths come with backslashes. */
 static void to_slashes(char *path)
@@ -50,19 +48,47 @@ static int reachable(const char *ip)
     return ip && (strcmp(ip, "127.0.0.1") == 0 || strcmp(ip, "localhost") == 0);
 }
 
-/* The full path of a file of a service, or 404 when the service was not created. */
-static int file_path(const char *service, const char *path, char *out)
+static void services_file(unsigned short port, char *out)
 {
-    for (int i = 0; i < service_count; i++)
+    const char *tmp = getenv("TMPDIR");
+    snprintf(out, MAX_PATH_LEN, "%s/UBRSClient-%u.services", tmp && *tmp ? tmp : "/tmp", (unsigned)port);
+}
+
+/* The directory of a service of the server at the port, as last created; 404 when it never was. */
+static int service_dir(unsigned short port, const char *service, char *dir)
+{
+    char file[MAX_PATH_LEN], line[MAX_PATH_LEN + 80];
+    int found = 404;
+    services_file(port, file);
+    FILE *in = fopen(file, "r");
+    if (!in)
+        return 404;
+    while (fgets(line, sizeof line, in))
     {
-        if (strcmp(service_codes[i], service) == 0)
+        char *tab = strchr(line, '\t');
+        if (!tab)
+            continue;
+        *tab = '\0';
+        tab[strcspn(tab + 1, "\r\n") + 1] = '\0';
+        if (strcmp(line, service) == 0)
         {
-            snprintf(out, MAX_PATH_LEN, "%s/%s", service_dirs[i], path);
-            to_slashes(out);
-            return 0;
+            snprintf(dir, MAX_PATH_LEN, "%s", tab + 1);
+            found = 0;
         }
     }
-    return 404;
+    fclose(in);
+    return found;
+}
+
+/* The full path of a file of a service, or 404 when the service was not created. */
+static int file_path(unsigned short port, const char *service, const char *path, char *out)
+{
+    char dir[MAX_PATH_LEN];
+    if (service_dir(port, service, dir) != 0)
+        return 404;
+    snprintf(out, MAX_PATH_LEN, "%s/%s", dir, path);
+    to_slashes(out);
+    return 0;
 }
 
 static int copy_file(const char *from, const char *to)
@@ -109,7 +135,6 @@ int UBRSCreateService(const char *serverIp, unsigned short serverPort, const cha
 {
     char dir[MAX_PATH_LEN];
     struct stat st;
-    (void)serverPort;
     (void)allowAccessWeb;
     if (!reachable(serverIp))
         return 1000;
@@ -122,27 +147,26 @@ int UBRSCreateService(const char *serverIp, unsigned short serverPort, const cha
     if (!existed && make_dirs(dir) != 0)
         return 500;
 
-    int i;
-    for (i = 0; i < service_count && strcmp(service_codes[i], serviceCode) != 0; i++)
-        ;
-    if (i == service_count)
+    char known[MAX_PATH_LEN], file[MAX_PATH_LEN];
+    if (service_dir(serverPort, serviceCode, known) != 0 || strcmp(known, dir) != 0)
     {
-        if (service_count == MAX_SERVICES)
-            return 507;
-        service_count++;
+        services_file(serverPort, file);
+        FILE *out = fopen(file, "a");
+        if (!out)
+            return 500;
+        fprintf(out, "%s\t%s\n", serviceCode, dir);
+        fclose(out);
     }
-    snprintf(service_codes[i], sizeof service_codes[i], "%s", serviceCode);
-    snprintf(service_dirs[i], sizeof service_dirs[i], "%s", dir);
     return existed ? 409 : 0;
 }
 
 int UBRSGetFile(const char *serverIp, unsigned short serverPort, const char *serviceCode, const char *path, const char *destPath, const char *id, int option, const char *userid, const char *pwd)
 {
     char source[MAX_PATH_LEN], dest[MAX_PATH_LEN];
-    (void)serverPort; (void)id; (void)option; (void)userid; (void)pwd;
+    (void)id; (void)option; (void)userid; (void)pwd;
     if (!reachable(serverIp))
         return 1000;
-    if (file_path(serviceCode, path, source) != 0)
+    if (file_path(serverPort, serviceCode, path, source) != 0)
         return 404;
     snprintf(dest, sizeof dest, "%s", destPath);
     to_slashes(dest);
@@ -153,10 +177,10 @@ int UBRSGetFile(const char *serverIp, unsigned short serverPort, const char *ser
 int UBRSPutFile(const char *serverIp, unsigned short serverPort, const char *serviceCode, const char *path, const char *srcFile, int mode, const char *retFolder, const char *id, int option, const char *userid, const char *pwd)
 {
     char source[MAX_PATH_LEN], dest[MAX_PATH_LEN];
-    (void)serverPort; (void)retFolder; (void)id; (void)option; (void)userid; (void)pwd;
+    (void)retFolder; (void)id; (void)option; (void)userid; (void)pwd;
     if (!reachable(serverIp))
         return 1000;
-    if (file_path(serviceCode, path, dest) != 0)
+    if (file_path(serverPort, serviceCode, path, dest) != 0)
         return 404;
     if (mode != 1 && access(dest, F_OK) == 0)
         return 409;
@@ -172,10 +196,10 @@ int UBRSPutFile(const char *serverIp, unsigned short serverPort, const char *ser
 int UBRSCheckFile(const char *serverIp, unsigned short serverPort, const char *serviceCode, const char *path, const char *id, int option, const char *userid, const char *pwd)
 {
     char file[MAX_PATH_LEN];
-    (void)serverPort; (void)id; (void)option; (void)userid; (void)pwd;
+    (void)id; (void)option; (void)userid; (void)pwd;
     if (!reachable(serverIp))
         return 1000;
-    if (file_path(serviceCode, path, file) != 0)
+    if (file_path(serverPort, serviceCode, path, file) != 0)
         return 404;
     return access(file, F_OK) == 0 ? 0 : 404;
 }
@@ -183,10 +207,10 @@ int UBRSCheckFile(const char *serverIp, unsigned short serverPort, const char *s
 int UBRSDeleteFile(const char *serverIp, unsigned short serverPort, const char *serviceCode, const char *path, const char *id, const char *userid, const char *pwd)
 {
     char file[MAX_PATH_LEN];
-    (void)serverPort; (void)id; (void)userid; (void)pwd;
+    (void)id; (void)userid; (void)pwd;
     if (!reachable(serverIp))
         return 1000;
-    if (file_path(serviceCode, path, file) != 0)
+    if (file_path(serverPort, serviceCode, path, file) != 0)
         return 404;
     return unlink(file) == 0 ? 0 : 404;
 }

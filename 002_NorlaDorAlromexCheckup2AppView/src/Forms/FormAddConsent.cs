@@ -97,14 +97,14 @@ namespace NorlaDor.Alromex.Checkup2.App.View.Forms
             title = (title ?? string.Empty).Trim();
             if (title.Length == 0)
             {
-                FormAlert.Instance.ShowAlert(this, Constants.Messages.ConsentTitleIsEmpty, 3000);
+                FormAlert.Instance.ShowAlert(this, Constants.Messages.ConsentTitleIsEmpty, (int)AlertType.Error);
                 return false;
             }
 
             var sample = _checkupConsentSample ?? new CheckupConsentSample { UBRSPathName = Guid.NewGuid().ToString("N") + Path.GetExtension(_imagePath) };
             if (_checkupConsentWorkflow.GetAllCheckupConsentSample().Any(x => x.ID != sample.ID && x.Title == title))
             {
-                FormAlert.Instance.ShowAlert(this, Constants.Messages.AlreadyExistConsentTitle, 3000);
+                FormAlert.Instance.ShowAlert(this, Constants.Messages.AlreadyExistConsentTitle, (int)AlertType.Error);
                 return false;
             }
 
@@ -142,7 +142,7 @@ namespace NorlaDor.Alromex.Checkup2.App.View.Forms
 
             if (!isSaved)
             {
-                FormAlert.Instance.ShowAlert(this, Constants.Messages.SaveFail, 3000);
+                FormAlert.Instance.ShowAlert(this, Constants.Messages.SaveFail, (int)AlertType.Error);
                 return false;
             }
 

@@ -39,7 +39,7 @@ namespace NorlaDor.Alromex.Checkup2.App.View.Forms
 
         private void btnOk_Click(object sender, EventArgs e)
         {
-            FormAlert.Instance.ShowAlert(this, Constants.Messages.Errors.AvocadoAuthNumber, 3000);
+            FormAlert.Instance.ShowAlert(this, Constants.Messages.Errors.AvocadoAuthNumber, (int)AlertType.Error);
             txtAuthNumber.SelectAll();
             txtAuthNumber.Focus();
         }

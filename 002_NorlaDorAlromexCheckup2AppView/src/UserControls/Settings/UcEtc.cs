@@ -5,6 +5,7 @@ using System;
 using System.Diagnostics;
 using System.Drawing.Printing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using NorlaDor.Alromex.Checkup2.App.View.Forms;
 using NorlaDor.Alromex.Checkup2.Business.DI;
@@ -34,7 +35,7 @@ namespace NorlaDor.Alromex.Checkup2.App.View.UserControls.Settings
             // localStorage of the page loaded from Empty.html.
             _webViewSetting = new WebView2()
             {
-                Source = new Uri($@"file:\\{Application.StartupPath}\View\Htmls\Empty.html")
+                Source = new Uri($@"{Application.StartupPath}\View\Htmls\Empty.html")
             };
             _webViewSetting.NavigationCompleted += webViewSetting_NavigationCompleted;
             // Must follow InitializeComponent because it writes to the designer controls. Each
@@ -65,10 +66,12 @@ namespace NorlaDor.Alromex.Checkup2.App.View.UserControls.Settings
             chxPageSaving.Checked = Properties.Settings.Default.NotificationPageSaving;
 
             // Each entry is a printer name string. GetDropDownWidth and the
-            // SelectionChangeCommitted handler both rely on that.
-            cmbPrinter.DataSource = new BindingSource(PrinterSettings.InstalledPrinters, null);
-            // Must follow the DataSource assignment, because Items is empty before it.
-            cmbPrinter.DropDownWidth = GetDropDownWidth(cmbPrinter);
+            // SelectionChangeCommitted handler both rely on that. The names are copied into a
+            // list, as Mono's BindingSource takes only a list.
+            cmbPrinter.DataSource = new BindingSource(PrinterSettings.InstalledPrinters.Cast<string>().ToList(), null);
+            // Must follow the DataSource assignment, because Items is empty before it. With no
+            // printer installed the width is 0, which DropDownWidth refuses, so 1 is the least.
+            cmbPrinter.DropDownWidth = Math.Max(GetDropDownWidth(cmbPrinter), 1);
             // Setting the selection from code does not raise SelectionChangeCommitted, so loading
             // never rewrites MainPrinterName.
             cmbPrinter.SelectedItem = Properties.Settings.Default.MainPrinterName;

@@ -1,7 +1,7 @@
 // Result-entry pages of UcExaminee, one file per page and version year, all on this script. The page
 // is built from the values C# gives: one input per property of the result model, named after it.
-// getValue returns the model with the entered values in the same key order, so an unchanged page
-// gives the JSON that was stored. Edits are reported to ExamineeBridge ("examineeBridge").
+// getValue returns the model with the entered values in the same key order (an empty text as ""), so
+// an unchanged page gives the JSON that was stored. Edits are reported to ExamineeBridge ("examineeBridge").
 var model = {}, users = [], initOptions = {};
 
 // EMR exam codes and vital signs, and the keys C# derives from the hepatitis codes, with the field
@@ -81,7 +81,7 @@ function readField(key) {
     if (!input) return original;
     if (input.type === 'checkbox') return input.checked;
     if (typeof original === 'number') return input.value === '' ? null : Number(input.value);
-    return input.value === '' && original === null ? null : input.value;
+    return input.value;
 }
 
 function setValue(value, isChanged) {

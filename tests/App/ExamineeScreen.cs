@@ -69,7 +69,7 @@ namespace NorlaDor.Alromex.Checkup2.Tests.App
 
         public CheckupListBridge List { get; }
 
-        public FormCheckup Checkup => Examinee.GetFormCheckup();
+        public FormCheckup Checkup => Examinee.Controls.Find(nameof(FormCheckup), true).OfType<FormCheckup>().Single();
 
         public UcExaminee Pages => Checkup.GetUcExaminee();
 

@@ -70,11 +70,6 @@ namespace NorlaDor.Alromex.Checkup2.App.View.Forms
             _formCheckup.SetTheme();
         }
 
-        public FormCheckup GetFormCheckup()
-        {
-            return _formCheckup;
-        }
-
         /// <summary>
         /// The page gets its first state (dates, list mode, sort and visible columns) and then the
         /// list of the current period.
@@ -127,18 +122,13 @@ namespace NorlaDor.Alromex.Checkup2.App.View.Forms
             }
         }
 
+        /// <summary>
+        /// 조회 기간: set on the page, or by the search period setting, which the page then shows.
+        /// </summary>
         public void SetFromToDate(DateTime fromDate, DateTime toDate)
         {
             _fromDate = fromDate.Date;
             _toDate = toDate.Date;
-        }
-
-        /// <summary>
-        /// 검색 기간 변경 (설정 - 기타): the new period ends today.
-        /// </summary>
-        public void SetSearchPeriod(int period)
-        {
-            SetFromToDate(DateTime.Today.AddDays(-period), DateTime.Today);
             wvCheckupList.CoreWebView2?.ExecuteScriptAsync($"setFromToDate('{_fromDate:yyyy-MM-dd}', '{_toDate:yyyy-MM-dd}')");
         }
 

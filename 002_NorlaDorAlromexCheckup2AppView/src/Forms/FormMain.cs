@@ -210,24 +210,52 @@ namespace NorlaDor.Alromex.Checkup2.App.View.Forms
         }
 
         /// <summary>
-        /// 수검자: opens FormExaminee (issue 8).
+        /// 수검자: opens FormExaminee (FormMain.Checkup.cs).
         /// </summary>
         private void btnExaminee_Click(object sender, EventArgs e)
         {
+            try
+            {
+                OpenExaminee();
+            }
+            catch (Exception ex)
+            {
+                LogService.Instance.Error(ex);
+            }
         }
 
+        partial void OpenExaminee();
+
         /// <summary>
-        /// 출력/청구: opens FormPrintAndClaim (issue 10).
+        /// 출력/청구: opens FormPrintAndClaim (FormMain.PrintAndClaim.cs).
         /// </summary>
         private void btnPrintAndClaim_Click(object sender, EventArgs e)
         {
+            try
+            {
+                OpenPrintAndClaim();
+            }
+            catch (Exception ex)
+            {
+                LogService.Instance.Error(ex);
+            }
         }
 
+        partial void OpenPrintAndClaim();
+
         /// <summary>
-        /// 설정: opens FormSetting (issue 12).
+        /// 설정: opens FormSetting on its first page.
         /// </summary>
         private void btnSetting_Click(object sender, EventArgs e)
         {
+            try
+            {
+                OpenSetting(0);
+            }
+            catch (Exception ex)
+            {
+                LogService.Instance.Error(ex);
+            }
         }
 
         #endregion

@@ -99,8 +99,11 @@ namespace NorlaDor.Alromex.Checkup2.Common.Helper
         public static DateTime ToDate(this string value, string defaultValue = "99981231") =>
              DateTime.ParseExact(string.IsNullOrEmpty(value)?defaultValue:value.Replace(StrDash, string.Empty), "yyyyMMdd", CultureInfo.InvariantCulture);
 
+        /// <summary>
+        /// Parses yyyyMMdd or yyyy-MM-dd; null, empty or other text gives false.
+        /// </summary>
         public static bool ToDateExact(this string value, out DateTime result) =>
-            DateTime.TryParseExact(value.Replace(StrDash, string.Empty), "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out result);
+            DateTime.TryParseExact(value?.Replace(StrDash, string.Empty), "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out result);
         
         /// <summary>
         /// An empty value is replaced by DateTime.MaxValue in this format, whose dashless form then

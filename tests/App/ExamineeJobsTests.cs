@@ -10,6 +10,7 @@ using NorlaDor.Alromex.Checkup2.Business.DI;
 using NorlaDor.Alromex.Checkup2.Business.Model;
 using NorlaDor.Alromex.Checkup2.Business.Model.CheckupResults;
 using NorlaDor.Alromex.Checkup2.Business.Service.Interface;
+using NorlaDor.Alromex.Checkup2.Business.Util;
 using NorlaDor.Alromex.Checkup2.Business.Workflow.Interface;
 using NorlaDor.Alromex.Checkup2.Common;
 using NorlaDor.Alromex.Checkup2.Database.Factory;
@@ -121,8 +122,7 @@ namespace NorlaDor.Alromex.Checkup2.Tests.App
             UiThread.Run(() =>
             {
                 var (day, ids, _) = InsertCheckups("00000001", "00000002");
-                QueryFactory.Execute("INSERT INTO CheckupAutoAdviceLibrary (ID, CategoryID, LibraryTypeCodeID, Summary, Advice, IsUse) VALUES ('1-1', 1, 197, '흉부', '흉부 정밀검사를 받으세요.', 1) ON CONFLICT (ID) DO UPDATE SET LibraryTypeCodeID = 197, Advice = EXCLUDED.Advice, IsUse = 1;");
-                QueryFactory.Execute("INSERT INTO CheckupAdviceCategory (ID, GroupID, Depth, Sequence, CategoryName, Name) VALUES ('G-1', 'G', 1, 1, '일반', '일반'), ('G-1-1', 'G-1', 2, 1, '의심질환', '의심질환') ON CONFLICT (ID) DO NOTHING;");
+                QueryFactory.Execute("UPDATE CheckupAutoAdviceLibrary SET Advice = '흉부 정밀검사를 받으세요.', IsUse = 1 WHERE ID = '1-1';");
                 using (var screen = new ExamineeScreen())
                 {
                     screen.Open(day, ids[0]);
@@ -205,7 +205,6 @@ namespace NorlaDor.Alromex.Checkup2.Tests.App
             UiThread.Run(() =>
             {
                 var (day, ids, _) = InsertCheckups("00000001", "00000002");
-                QueryFactory.Execute("INSERT INTO CheckupPreInspection (Code, CategoryId, Reason, IsExcluded) VALUES ('C001', 1, 'B형간염', 0) ON CONFLICT (Code) DO UPDATE SET CategoryId = 1, IsExcluded = 0;");
                 using (var screen = new ExamineeScreen())
                 {
                     // Saving both pages as complete runs the pre-inspection, which finds the unanswered hepatitis question.
@@ -216,8 +215,9 @@ namespace NorlaDor.Alromex.Checkup2.Tests.App
                     Answer(screen.Page("GeneralFirst"), GeneralFirstJson(new GeneralFirst()));
                     screen.Checkup.SaveCheckup(true);
                     Wait(() => Application.OpenForms.OfType<FormPreInspectionEdit>().Any());
-                    Assert.Equal(1, DependencyResolver.Get<ICheckupWorkflow>().GetCheckup(ids[0]).InspectionCount);
-                    Wait(() => Arguments(View(screen.Examinee, "wvCheckupList"), "setChangedCheckup").Any(x => x.Contains("\"InspectionCount\":1") && x.EndsWith(", false")));
+                    var saved = DependencyResolver.Get<ICheckupWorkflow>().GetCheckup(ids[0]);
+                    Assert.Equal(PreInspectionUtil.GetPreInspectionResult(saved).Count(), saved.InspectionCount);
+                    Wait(() => Arguments(View(screen.Examinee, "wvCheckupList"), "setChangedCheckup").Any(x => x.Contains($"\"InspectionCount\":{saved.InspectionCount}") && x.EndsWith(", false")));
 
                     var edit = Application.OpenForms.OfType<FormPreInspectionEdit>().Single();
                     Bridge<InspectionCheckupListBridge>(View(edit, "wvInspectionCheckupList")).SetSelectedCheckup(ids[0]);

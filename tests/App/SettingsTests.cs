@@ -259,14 +259,13 @@ namespace NorlaDor.Alromex.Checkup2.Tests.App
         [Fact]
         public void PreInspectionRule_TurnedOffIsShownOffAgain() => UiThread.Run(() =>
         {
-            var code = NewId();
-            QueryFactory.Execute($"INSERT INTO CheckupPreInspection (Code, Creator, CategoryId, SubCategoryId, SubCategoryName, Reason) VALUES ('{code}', 'NorlaDor', 1, 1, '키', '키가 없습니다.');");
-
-            Assert.True(((PreInspectionSettingBridge)Page(new UcPreInspection()).HostObjects["bridge"]).SetIsExcluded(code, true));
+            var bridge = (PreInspectionSettingBridge)Page(new UcPreInspection()).HostObjects["bridge"];
+            Assert.True(bridge.SetIsExcluded("D010", true));
 
             var rules = Page(new UcPreInspection()).ExecutedScripts.Last(x => x.StartsWith("SetCheckupPreInspections("));
-            var rule = JArray.Parse(rules.Substring("SetCheckupPreInspections(".Length).TrimEnd(')')).Single(x => (string)x["Code"] == code);
+            var rule = JArray.Parse(rules.Substring("SetCheckupPreInspections(".Length).TrimEnd(')')).Single(x => (string)x["Code"] == "D010");
             Assert.True((bool)rule["IsExcluded"]);
+            Assert.True(bridge.SetIsExcluded("D010", false));
         });
 
         [Fact]

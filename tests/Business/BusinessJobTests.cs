@@ -159,6 +159,28 @@ VALUES ('{patientNumber}', 2024, 1, '2024-05-02', 2024, {category});");
 
             var version = modules.GetModuleSettings("FINALE", Constants.Programs.ProgramInfo.EnglishName, "Executed Change Schema Query Version");
             Assert.Equal("1-ChangeSchema.sql", version.Single().Value);
+            var filled = modules.GetModuleSettings("FINALE", Constants.Programs.ProgramInfo.EnglishName, "Fill Table Query Executed Version");
+            Assert.Equal("1-FillTable.sql", filled.Single().Value);
+        }
+
+        [Fact]
+        public void PreInspectionCatalogue_HasOneRuleForEachCheckAndFlagsAResultWithoutDates()
+        {
+            var checks = typeof(PreInspectionUtil).GetMethods()
+                .Where(x => x.ReturnType == typeof(PreInspectionResult) && x.GetParameters().Length == 1)
+                .Select(x => x.Name);
+            var codes = DependencyResolver.Get<ICheckupPreInspectionService>().GetAll().Select(x => x.Code);
+            Assert.Equal(checks.OrderBy(x => x), codes.OrderBy(x => x));
+
+            // A lifestyle result saved without its dates is flagged on the GeneralSecond page.
+            var checkup = new Checkup
+            {
+                CheckupDetails = new List<CheckupDetailTypes>(), Details = new Details { LifeStyleEvaluation = true }, Patient = new Patient(),
+                CheckupResults = new List<CheckupResult> { new CheckupResult { CategoryDetailType = CheckupResultCategoryDetailTypes.GeneralSecond, Results = "{}" } }
+            };
+            var dates = PreInspectionUtil.GetPreInspectionResult(checkup).Single(x => x.CheckupPreInspection.Code == "YA003");
+            Assert.Equal(new[] { "JudgementDate", "CheckupDate" }, dates.FocusElementIds);
+            Assert.Equal(PreInspectionType.GeneralSecond, dates.CheckupPreInspection.CategoryType);
         }
     }
 }

@@ -60,8 +60,8 @@ namespace NorlaDor.Alromex.Checkup2.Tests.Business
         [Fact]
         public void PreInspectionUtil_FlagsAMissingAnswerAndPassesAComplete()
         {
-            QueryFactory.Execute("INSERT INTO CheckupPreInspection (Code, CategoryId, Reason) VALUES ('C001', 1, 'B형간염') ON CONFLICT (Code) DO NOTHING;");
-            var checkup = new Checkup { CheckupDetails = new List<CheckupDetailTypes> { CheckupDetailTypes.GeneralFirst } };
+            // Details and Patient are never null on a checkup the program reads (CheckupFactory, CheckupWorkflow).
+            var checkup = new Checkup { CheckupDetails = new List<CheckupDetailTypes> { CheckupDetailTypes.GeneralFirst }, Details = new Details(), Patient = new Patient() };
 
             checkup.CheckupResults = Questionnaire("");
             var missing = PreInspectionUtil.GetPreInspectionResult(checkup).Single(r => r.CheckupPreInspection.Code == "C001");

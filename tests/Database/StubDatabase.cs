@@ -8,14 +8,16 @@ namespace NorlaDor.Alromex.Checkup2.Tests.Database
 {
     /// <summary>
     /// The host EMR's stand-in database that stubs/emr/setup.sh starts, found as the program finds it (registry,
-    /// DBServer.ini), with the module's own tables applied from 1-ChangeSchema.sql as ModuleSettingDao runs a script.
+    /// DBServer.ini), with the module's own tables and catalogue rows applied from 1-ChangeSchema.sql and
+    /// 1-FillTable.sql as ModuleSettingDao runs the scripts.
     /// </summary>
     public class StubDatabase
     {
         public StubDatabase()
         {
-            var script = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Database", "1-ChangeSchema.sql"));
-            Assert.Equal(int.MaxValue, new ModuleSettingDao().ExecuteQuery(script));
+            var folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Database");
+            Assert.Equal(int.MaxValue, new ModuleSettingDao().ExecuteQuery(File.ReadAllText(Path.Combine(folder, "1-ChangeSchema.sql"))));
+            Assert.True(new ModuleSettingDao().ExecuteQueryTransaction(File.ReadAllText(Path.Combine(folder, "1-FillTable.sql"))));
         }
     }
 

@@ -18,6 +18,7 @@ using NorlaDor.Alromex.Checkup2.Common;
 using NorlaDor.Alromex.Checkup2.Database.Factory;
 using NorlaDor.Alromex.Checkup2.Tests.Business;
 using NorlaDor.Alromex.Checkup2.Tests.Database;
+using SmtpStandIn;
 using Xunit;
 
 namespace NorlaDor.Alromex.Checkup2.Tests.App
@@ -218,6 +219,30 @@ namespace NorlaDor.Alromex.Checkup2.Tests.App
         });
 
         [Fact]
+        public void Smtp_TestMailReachesTheServerAndAWrongPortIsReported() => UiThread.Run(() =>
+        {
+            var pfx = Bash(Path.Combine(RepositoryRoot(), "stubs", "Smtp", "setup.sh")).Trim();
+            using (var server = new SmtpStandInServer(0, pfx, Path.Combine(Path.GetTempPath(), NewId())))
+            {
+                server.Start();
+                var bridge = (SettingSmtpBridge)Page(new UcSmtp()).HostObjects["bridge"];
+                string Setting(int port) => JsonConvert.SerializeObject(new { IsUseSmtp = true, SmtpHost = "localhost", SmtpPort = port, UserId = "clinic", Password = "pw", FromAddress = "clinic@example.com" });
+
+                MessageBoxes.Answer("OK", () => Sent(() => bridge.SendEmailTest(Setting(server.Port))));
+                Assert.Equal(string.Format(Constants.Messages.SuccessSendTestMail, "clinic@example.com"), MessageBoxes.Texts.Single());
+                Assert.Contains("X-StandIn-To: clinic@example.com", server.GetMails().Single());
+
+                var closed = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+                closed.Start();
+                var wrongPort = ((System.Net.IPEndPoint)closed.LocalEndpoint).Port;
+                closed.Stop();
+                MessageBoxes.Answer("OK", () => Sent(() => bridge.SendEmailTest(Setting(wrongPort))));
+                Assert.StartsWith("[발송 테스트 실패]", MessageBoxes.Texts.Single());
+                Assert.Single(server.GetMails());
+            }
+        });
+
+        [Fact]
         public void ConsentSample_AddedThroughUbrsReorderedAndDeleted() => UiThread.Run(() =>
         {
             var image = Path.Combine(Path.GetTempPath(), NewId() + ".png");
@@ -331,6 +356,37 @@ namespace NorlaDor.Alromex.Checkup2.Tests.App
         private static T Find<T>(Control parent, string name) where T : Control
         {
             return parent.Controls.Find(name, true).OfType<T>().First();
+        }
+
+        /// <summary>
+        /// Starts the test mail and waits until its progress window has closed.
+        /// </summary>
+        private static void Sent(Action send)
+        {
+            send();
+            Assert.True(UiThread.WaitFor(() => Application.OpenForms.OfType<FormLoading>().Any()));
+            Assert.True(UiThread.WaitFor(() => !Application.OpenForms.OfType<FormLoading>().Any()));
+        }
+
+        private static string RepositoryRoot()
+        {
+            var folder = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(folder, "CHECKUPv2.sln")))
+            {
+                folder = Path.GetDirectoryName(folder.TrimEnd(Path.DirectorySeparatorChar));
+            }
+
+            return folder;
+        }
+
+        private static string Bash(string script)
+        {
+            using (var process = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("bash", script) { UseShellExecute = false, RedirectStandardOutput = true }))
+            {
+                var output = process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
+                return output;
+            }
         }
 
         private static string AlertText()

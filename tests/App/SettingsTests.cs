@@ -39,7 +39,7 @@ namespace NorlaDor.Alromex.Checkup2.Tests.App
         }
 
         [Fact]
-        public void SettingButton_OpensTheSettingsScreenWhichOpenSettingTurnsToAPage() => UiThread.Run(() =>
+        public void SettingButton_OpensTheSettingsScreenWhoseSearchPeriodReachesTheExamineeList() => UiThread.Run(() =>
         {
             using (var formMain = new FormMain())
             {
@@ -53,6 +53,15 @@ namespace NorlaDor.Alromex.Checkup2.Tests.App
                 formMain.OpenSetting(FormSettingTypes.Email);
                 Assert.IsType<UcSmtp>(zone.Controls[0]);
                 Assert.Single(formMain.Controls.Find(nameof(FormSetting), true));
+
+                // A search period changed on the 기타 page reaches the open examinee list.
+                Find<Button>(formMain, "btnExaminee").PerformClick();
+                var list = Find<WebView2>(Find<FormExaminee>(formMain, nameof(FormExaminee)), "wvCheckupList");
+                Assert.True(UiThread.WaitFor(() => list.CoreWebView2 != null));
+                formMain.OpenSetting(0);
+                Find<Button>(Find<FormSetting>(formMain, nameof(FormSetting)), "btnEtc").PerformClick();
+                Find<TextBox>(zone, "txtExamineeFromTo").Text = "30";
+                Assert.Contains($"setFromToDate('{DateTime.Today.AddDays(-30):yyyy-MM-dd}', '{DateTime.Today:yyyy-MM-dd}')", list.CoreWebView2.ExecutedScripts);
             }
         });
 

@@ -205,7 +205,7 @@ namespace NorlaDor.Alromex.Checkup2.Tests.App
                 var log = Path.Combine(AlromexPathUtilTool(), "TCertificateN.exe.log");
                 File.Delete(log);
                 ((SettingSisBridge)page.HostObjects["bridge"]).GetTCertificate();
-                Assert.True(UiThread.WaitFor(() => File.Exists(log)));
+                Assert.True(UiThread.WaitFor(() => File.Exists(log) && File.ReadAllText(log).EndsWith(Environment.NewLine)));
                 Assert.Equal("1", File.ReadAllText(log).Trim());
             }
             finally

@@ -22,8 +22,9 @@ using NorlaDor.Alromex.Checkup2.Database.Factory;
 using NorlaDor.Alromex.Checkup2.Tests.Business;
 using NorlaDor.Alromex.Checkup2.Tests.Database;
 using SmtpStandIn;
-using CheckupResults = NorlaDor.Alromex.Checkup2.Business.Model.CheckupResults;
 using Xunit;
+using static NorlaDor.Alromex.Checkup2.Tests.App.ExamineeScreen;
+using CheckupResults = NorlaDor.Alromex.Checkup2.Business.Model.CheckupResults;
 
 namespace NorlaDor.Alromex.Checkup2.Tests.App
 {
@@ -34,7 +35,6 @@ namespace NorlaDor.Alromex.Checkup2.Tests.App
     [Collection(StubDatabaseCollection.Name)]
     public class PrintAndClaimTests : IClassFixture<ProgramContainer>
     {
-        private static readonly Random Random = new Random();
         private static ICheckupWorkflow Workflow => DependencyResolver.Get<ICheckupWorkflow>();
 
         public PrintAndClaimTests()
@@ -47,7 +47,7 @@ namespace NorlaDor.Alromex.Checkup2.Tests.App
         {
             Screen(() =>
             {
-                var (day, ids) = InsertCheckups("00000001", "00000002");
+                var (day, ids, _) = InsertCheckups("00000001", "00000002");
                 var view = OpenPrintList(day, ids);
 
                 var prints = Arguments(view, "setCheckupPrints").Last();
@@ -63,16 +63,16 @@ namespace NorlaDor.Alromex.Checkup2.Tests.App
         {
             Screen(() =>
             {
-                var (day, ids) = InsertCheckups("00000001", "00000002");
+                var (day, ids, _) = InsertCheckups("00000001", "00000002");
                 var view = OpenPrintList(day, ids);
 
                 // One examinee: the item dialog and the not-completed question are answered yes.
-                Answering(DialogResult.Yes, () => Post(view, "print", ids[0]));
+                MessageBoxes.Answer("Yes", () => SelectingPrintItems(() => Post(view, "print", ids[0])));
                 PrintPreview();
                 Assert.Equal(DateTime.Today, Workflow.GetCheckup(ids[0]).ResultNotificationDate);
                 Assert.Equal(DateTime.MinValue, Workflow.GetCheckup(ids[1]).PrintedAt);
 
-                Answering(DialogResult.Yes, () => Post(view, "print", ids));
+                MessageBoxes.Answer("Yes", () => Post(view, "print", ids));
                 PrintPreview();
                 Assert.All(ids, id => Assert.Equal(DateTime.Today, Workflow.GetCheckup(id).PrintedAt.Date));
                 Assert.Equal(CheckupStatusTypes.ResultNotified, Workflow.GetCheckup(ids[1]).CheckupStatus);
@@ -84,12 +84,12 @@ namespace NorlaDor.Alromex.Checkup2.Tests.App
         {
             Screen(() =>
             {
-                var (day, ids) = InsertCheckups("00000001");
+                var (day, ids, _) = InsertCheckups("00000001");
                 var view = OpenPrintList(day, ids);
                 Settings.Default.NotificationPdfFilePath = TempFolder();
                 var path = Path.Combine(Settings.Default.NotificationPdfFilePath, CheckupUtil.GetPdfFileName(Workflow.GetCheckup(ids[0]), DocType.Notification));
 
-                Answering(DialogResult.Yes, () => Post(view, "pdf", ids[0]));
+                MessageBoxes.Answer("Yes", () => SelectingPrintItems(() => Post(view, "pdf", ids[0])));
                 var page = View(Application.OpenForms.OfType<FormNotificationPdf>().Single(), "wvNotification");
                 Wait(() => Arguments(page, "setNotification").Any());
                 Assert.Equal(path, PdfPath(page));
@@ -118,7 +118,7 @@ namespace NorlaDor.Alromex.Checkup2.Tests.App
                 Screen(() =>
                 {
                     DateTime day;
-                    (day, ids) = InsertCheckups("00000001", "00000002");
+                    (day, ids, _) = InsertCheckups("00000001", "00000002");
                     foreach (var checkup in ids.Select(id => Workflow.GetCheckup(id)))
                     {
                         checkup.NoticeReceptionType = NoticeReceptionTypes.Email;
@@ -148,15 +148,15 @@ namespace NorlaDor.Alromex.Checkup2.Tests.App
         {
             Screen(() =>
             {
-                var (day, ids) = InsertCheckups("00000001", "00000002");
+                var (day, ids, _) = InsertCheckups("00000001", "00000002");
                 var view = OpenPrintList(day, ids);
                 Post(view, "noticeDate", ids);
                 var bridge = Bridge<NoticeDateBridge>(View(Application.OpenForms.OfType<FormNoticeDate>().Single(), "wvNoticeDate"));
 
-                Answering(DialogResult.Yes, () => bridge.SaveNoticeDate("[]", "2024-06-01"));
+                MessageBoxes.Answer("Yes", () => bridge.SaveNoticeDate("[]", "2024-06-01"));
                 Assert.All(ids, id => Assert.Equal(new DateTime(2024, 6, 1), Workflow.GetCheckup(id).ResultNotificationDate));
 
-                Answering(DialogResult.Yes, () => bridge.SaveNoticeDate("[]", ""));
+                MessageBoxes.Answer("Yes", () => bridge.SaveNoticeDate("[]", ""));
                 Assert.All(ids, id => Assert.Equal(DateTime.MinValue, Workflow.GetCheckup(id).ResultNotificationDate));
             });
         }
@@ -166,14 +166,14 @@ namespace NorlaDor.Alromex.Checkup2.Tests.App
         {
             Screen(() =>
             {
-                var (day, ids) = InsertCheckups("00000001");
+                var (day, ids, _) = InsertCheckups("00000001");
                 InsertResult(ids[0], CheckupResultCategoryDetailTypes.GeneralFirst, "{\"CheckupDate\":\"20240501\",\"JudgementDate\":\"20240502\"}");
                 var view = OpenPrintList(day, ids);
                 Post(view, "doctorInfo", ids);
                 var bridge = Bridge<DoctorInfoBridge>(View(Application.OpenForms.OfType<FormDoctorInfo>().Single(), "wvDoctorInfo"));
                 string Result() => Workflow.GetCheckup(ids[0]).CheckupResults.Single().Results;
 
-                Answering(DialogResult.OK, () => bridge.SaveDoctorInfo("{\"DoctorUserID\":\"nobody\"}", "[\"DoctorUserID\"]"));
+                MessageBoxes.Answer("OK", () => bridge.SaveDoctorInfo("{\"DoctorUserID\":\"nobody\"}", "[\"DoctorUserID\"]"));
                 Assert.DoesNotContain("nobody", Result());
 
                 bridge.SaveDoctorInfo("{\"DoctorUserID\":\"doctor\",\"GeneralFirstJudgementDate\":\"2024-05-03\"}", "[\"DoctorUserID\",\"GeneralFirstJudgementDate\"]");
@@ -195,13 +195,13 @@ namespace NorlaDor.Alromex.Checkup2.Tests.App
                 var view = OpenPrintList(day, all);
                 Settings.Default.ClaimFilePath = TempFolder();
 
-                Answering(DialogResult.OK, () => Post(view, "claim", noNoticeDate.ID));
+                MessageBoxes.Answer("OK", () => Post(view, "claim", noNoticeDate.ID));
                 Assert.Empty(Directory.GetFiles(Settings.Default.ClaimFilePath));
 
                 Post(view, "claim", ids);
                 var file = Directory.GetFiles(Settings.Default.ClaimFilePath).Single();
-                Assert.Matches($"^{Meta.Hospital.ID}_24[0-9]{{2}}[TX]_0111_{DateTime.Now:yyMMdd}_01$", Path.GetFileName(file));
-                // One general result line per examinee, items as the 2024 claim models name them.
+                Assert.Matches($"^{Meta.Hospital.ID}_{day:yy}[0-9]{{2}}[TX]_0111_{DateTime.Now:yyMMdd}_01$", Path.GetFileName(file));
+                // One general result line per examinee, items as the claim models of that year name them.
                 var results = JArray.Parse(File.ReadAllText(file)).Where(x => (string)x["ITEM0"] == "2").ToList();
                 Assert.Equal(2, results.Count);
                 Assert.Equal("1705", (string)results[0]["ITEM4"]);
@@ -224,7 +224,7 @@ namespace NorlaDor.Alromex.Checkup2.Tests.App
                 PostClaim(claimView, "complete", claimId);
                 Assert.True(claimWorkflow.GetCheckupClaim(Path.GetDirectoryName(file), Path.GetFileName(file)).IsClaimCompleted);
 
-                Answering(DialogResult.Yes, () => PostClaim(claimView, "delete", claimId));
+                MessageBoxes.Answer("Yes", () => PostClaim(claimView, "delete", claimId));
                 Assert.Null(claimWorkflow.GetCheckupClaim(Path.GetDirectoryName(file), Path.GetFileName(file)));
                 Assert.False(File.Exists(file));
             });
@@ -245,7 +245,7 @@ namespace NorlaDor.Alromex.Checkup2.Tests.App
                 PostClaim(claimView, "edit", claimId);
                 Wait(() => Arguments(editView, "setClaimFile").Any(x => x.Contains("[결과(2)]")));
                 editView.CoreWebView2.ScriptAnswer = script => script == "getClaimEdits()" ? "[{\"Key\":\"GeneralResult\",\"Index\":1,\"Item\":\"ITEM4\",\"Value\":\"1801\"}]" : null;
-                Answering(DialogResult.Yes, () => Bridge<ClaimEditBridge>(editView).SaveClaimFile(file));
+                MessageBoxes.Answer("Yes", () => Bridge<ClaimEditBridge>(editView).SaveClaimFile(file));
 
                 Wait(() => File.Exists(file) && File.ReadAllText(file).Contains("1801"));
                 var results = JArray.Parse(File.ReadAllText(file)).Where(x => (string)x["ITEM0"] == "2").ToList();
@@ -259,7 +259,7 @@ namespace NorlaDor.Alromex.Checkup2.Tests.App
         {
             Screen(() =>
             {
-                var (day, ids) = InsertCheckups("00000001", "00000002");
+                var (day, ids, _) = InsertCheckups("00000001", "00000002");
                 InsertGeneralResults(ids[0], "170");
                 var form = new FormPrintAndClaim();
                 form.Show();
@@ -276,26 +276,13 @@ namespace NorlaDor.Alromex.Checkup2.Tests.App
                 Assert.Equal(sheet, View(preview, "wvRecordSheet").Source.LocalPath);
 
                 Settings.Default.RecordSheetPdfFilePath = TempFolder();
-                Answering(DialogResult.Yes, () => bridge.CreateRecordSheetPdf(JsonConvert.SerializeObject(ids)));
+                MessageBoxes.Answer("Yes", () => bridge.CreateRecordSheetPdf(JsonConvert.SerializeObject(ids)));
                 Wait(() => !Application.OpenForms.OfType<FormRecordSheetPdf>().Any());
                 Assert.Equal(CheckupUtil.GetPdfFileName(Workflow.GetCheckup(ids[0]), DocType.RecordSheet), Path.GetFileName(Directory.GetFiles(Settings.Default.RecordSheetPdfFilePath).Single()));
             });
         }
 
         #region Helpers
-
-        /// <summary>
-        /// National health checkups of the sample patients on a day of 2024 that no other run is likely to use.
-        /// </summary>
-        private static (DateTime Day, int[] Ids) InsertCheckups(params string[] patientNumbers)
-        {
-            var day = new DateTime(2024, 1, 1).AddDays(Random.Next(365));
-            var category = BusinessUtil.GetCodeId(Codes.CheckupCategoryType, CheckupCategoryTypes.NationalHealth.ToString("D"));
-            var ids = patientNumbers.Select((patientNumber, i) => QueryFactory.Execute(
-                $@"INSERT INTO Checkup (PatientNumber, EncounterYear, VisitNumber, CheckupDate, CheckupYear, CheckupCategoryTypeCodeID, Details)
-VALUES ('{patientNumber}', 2024, {i + 1}, '{day:yyyy-MM-dd}', 2024, {category}, '{{}}');")).ToArray();
-            return (day, ids);
-        }
 
         private static void InsertResult(int checkupId, CheckupResultCategoryDetailTypes category, string json)
         {
@@ -332,7 +319,7 @@ VALUES ('{patientNumber}', 2024, {i + 1}, '{day:yyyy-MM-dd}', 2024, {category}, 
         /// </summary>
         private static (DateTime Day, int[] Ids) InsertClaimableCheckups(params string[] patientNumbers)
         {
-            var (day, ids) = InsertCheckups(patientNumbers);
+            var (day, ids, _) = InsertCheckups(patientNumbers);
             foreach (var id in ids)
             {
                 InsertGeneralResults(id, id == ids[0] ? "170.46" : "175");
@@ -406,27 +393,13 @@ VALUES ('{patientNumber}', 2024, {i + 1}, '{day:yyyy-MM-dd}', 2024, {category}, 
         }
 
         /// <summary>
-        /// Runs the action, answering each message box (Mono draws it as a modal form) with the answer and the
-        /// print item dialog with its yes button.
+        /// Runs the action, taking every print item that the item dialog (FormCheckupPrintSelect) offers.
         /// </summary>
-        private static void Answering(DialogResult answer, Action action)
+        private static void SelectingPrintItems(Action action)
         {
             using (var timer = new Timer { Interval = 50 })
             {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (var form in Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList())
-                    {
-                        if (form is FormCheckupPrintSelect)
-                        {
-                            ((Button)form.Controls.Find("btnYes", true).Single()).PerformClick();
-                        }
-                        else if (form.GetType().Name == "MessageBoxForm")
-                        {
-                            form.DialogResult = answer;
-                        }
-                    }
-                };
+                timer.Tick += (s, e) => Application.OpenForms.OfType<FormCheckupPrintSelect>().ToList().ForEach(x => ((Button)x.Controls.Find("btnYes", true).Single()).PerformClick());
                 timer.Start();
                 action();
             }
@@ -448,30 +421,6 @@ VALUES ('{patientNumber}', 2024, {i + 1}, '{day:yyyy-MM-dd}', 2024, {category}, 
                     }
                 }
             });
-        }
-
-        private static WebView2 View(Control parent, string name)
-        {
-            return parent.Controls.Find(name, true).OfType<WebView2>().Single();
-        }
-
-        private static T Bridge<T>(WebView2 view)
-        {
-            Wait(() => view.CoreWebView2 != null && view.CoreWebView2.HostObjects.ContainsKey("bridge"));
-            return (T)view.CoreWebView2.HostObjects["bridge"];
-        }
-
-        private static IEnumerable<string> Arguments(WebView2 view, string function)
-        {
-            return (view.CoreWebView2?.ExecutedScripts ?? new string[0])
-                .Where(x => x.StartsWith(function + "("))
-                .Select(x => x.Substring(function.Length + 1, x.Length - function.Length - 2))
-                .ToList();
-        }
-
-        private static void Wait(Func<bool> condition)
-        {
-            Assert.True(UiThread.WaitFor(condition));
         }
 
         private static void CopyBesideTheProgram(string folder)

@@ -349,13 +349,16 @@ namespace NorlaDor.Alromex.Checkup2.Tests.App
         }
 
         /// <summary>
-        /// Opens the print and claim screen and searches the day on its print list.
+        /// Opens the print and claim screen as the program does (FormMain, the sample doctor's login, the 출력/청구
+        /// button) and searches the day on its print list.
         /// </summary>
         private static WebView2 OpenPrintList(DateTime day, int[] ids)
         {
-            var form = new FormPrintAndClaim();
-            form.Show();
-            var view = View(form, "wvPrint");
+            var main = new FormMain();
+            main.Show();
+            Bridge<LoginBridge>(View(main, "webView")).Login("doctor", "doctor1234", false);
+            ((Button)main.Controls.Find("btnPrintAndClaim", true).Single()).PerformClick();
+            var view = View(main.Controls.Find(nameof(FormPrintAndClaim), true).Single(), "wvPrint");
             Bridge<PrintBridge>(view).Search(day, day);
             Wait(() => Arguments(view, "setCheckupPrints").Any(x => x.Contains($"\"CheckupId\":{ids.Last()},")));
             return view;

@@ -53,7 +53,7 @@ namespace NorlaDor.Alromex.Checkup2.App.View.UserControls.Settings
         {
             pnlInfo = new Panel { Dock = DockStyle.Top, Height = 40, BackColor = Color.Transparent, Name = "pnlInfo" };
             lblTitle = new Label { AutoSize = true, Font = new Font("굴림", 15.75F, FontStyle.Bold), Location = new Point(3, 3), Name = "lblTitle", Text = "바이탈 설정" };
-            lblInfo = new Label { AutoSize = true, Font = new Font("굴림", 9.75F), Location = new Point(125, 11), Name = "lblInfo", Text = "의사랑의 바이탈 항목을 검진 항목에 연결합니다." };
+            lblInfo = new Label { AutoSize = true, Font = new Font("굴림", 9.75F), Location = new Point(125, 11), Name = "lblInfo", Text = "EMR의 바이탈 항목을 검진 항목에 연결합니다." };
             webView = new WebView2();
             ((ISupportInitialize)webView).BeginInit();
             SuspendLayout();

@@ -126,17 +126,20 @@ namespace NorlaDor.Alromex.Checkup2.Tests.App
                 using (var screen = new ExamineeScreen())
                 {
                     screen.Open(day, ids[0]);
-                    Answer(screen.Page("GeneralQuestionnaire"), JsonConvert.SerializeObject(new GeneralQuestionnaire { MedicalHistoryProblemHypertension = "Y", MedicalHistoryMedicationHypertension = "N" }));
+                    Answer(screen.Page("GeneralQuestionnaire"), JsonConvert.SerializeObject(new GeneralQuestionnaire { MedicalHistoryProblemDiabetic = "Y", MedicalHistoryMedicationDiabetic = "N" }));
                     Bridge<ExamineeBridge>(screen.Page("GeneralQuestionnaire"), "examineeBridge").ChangeTab((int)Keys.D2);
                     Wait(() => screen.Page("GeneralFirst")?.CoreWebView2 != null);
                     var page = screen.Page("GeneralFirst");
-                    Answer(page, GeneralFirstJson(new GeneralFirst { PhysicalHeight = "170", PhysicalWeight = "70", ChestRadiationResult = "03" }));
+                    Answer(page, GeneralFirstJson(new GeneralFirst { PhysicalHeight = "170", PhysicalWeight = "70", PhysicalMaxBloodPressure = "150", PhysicalMinBloodPressure = "95", ChestRadiationResult = "03" }));
                     var examinee = Bridge<ExamineeBridge>(page, "examineeBridge");
 
-                    // The questionnaire's untreated hypertension is confirmed (FormCheckupDiseaseCheck) before the judgment.
+                    // The questionnaire's untreated diabetes is confirmed (FormCheckupDiseaseCheck) before the judgment; the
+                    // pressure is judged against the program's default reference values, and the flags land as Y/N.
                     examinee.AutomaticJudgment("GeneralFirst");
                     Wait(() => Arguments(page, "setJudgmentValue").Any());
                     Assert.Contains(nameof(FormCheckupDiseaseCheck), screen.Messages);
+                    Assert.Contains("\"R2TypeHypertensive\":\"Y\",\"R2TypeDiabetic\":\"N\"", Arguments(page, "setJudgmentValue").Single());
+                    Assert.Contains("\"DTypeDiabetes\":\"Y\"", Arguments(page, "setJudgmentValue").Single());
                     var summary = Application.OpenForms.OfType<FormAutoJudgeSummary>().Single();
                     Wait(() => Arguments(View(summary, "wvAutoJudgeSummary"), "setAutoJudgeSummary").Any());
 

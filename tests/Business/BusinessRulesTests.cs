@@ -45,8 +45,8 @@ namespace NorlaDor.Alromex.Checkup2.Tests.Business
                 Assert.Equal("경계", ReferenceValueUtil.GetReferenceValueResult(checkup, nameof(GeneralFirst.PhysicalBMI), "23"));
                 Assert.Equal("정상", ReferenceValueUtil.GetReferenceValueResult(checkup, nameof(GeneralFirst.BloodFastingBloodSugar), "99"));
                 Assert.Equal("경계", ReferenceValueUtil.GetReferenceValueResult(checkup, nameof(GeneralFirst.BloodFastingBloodSugar), "100"));
-                // Before the reference starts there is nothing to judge against.
-                Assert.Equal("", ReferenceValueUtil.GetReferenceValueResult(new Checkup { CheckupDate = start.AddDays(-1) }, nameof(GeneralFirst.BloodFastingBloodSugar), "140"));
+                // Before the reference starts the program's default (NHIS) values apply: a BMI of 23 is normal there.
+                Assert.Equal("정상", ReferenceValueUtil.GetReferenceValueResult(new Checkup { CheckupDate = start.AddDays(-1) }, nameof(GeneralFirst.PhysicalBMI), "23"));
             }
             finally
             {

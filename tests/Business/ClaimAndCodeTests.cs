@@ -1,4 +1,6 @@
 using Newtonsoft.Json.Linq;
+using NorlaDor.Alromex.Checkup2.Business.Factory.Claim;
+using NorlaDor.Alromex.Checkup2.Business.Model;
 using NorlaDor.Alromex.Checkup2.Business.Util;
 using NorlaDor.Alromex.Checkup2.Common;
 using NorlaDor.Alromex.Checkup2.Common.Dic;
@@ -22,6 +24,18 @@ namespace NorlaDor.Alromex.Checkup2.Tests.Business
             // Length 3.1: one decimal, written without the point; length 4: the text as entered.
             Assert.Equal("1705", (string)line["ITEM4"]);
             Assert.Equal("0.9", (string)line["ITEM22"]);
+        }
+
+        [Fact]
+        public void ClaimFactoryUtil_ClaimsAQuestionnaireLeftAtItsDefaultsAsNo()
+        {
+            var checkup = new Checkup { CheckupYear = 2024, Patient = new Patient { ResidentRegistrationNumber = "800101-1234567" } };
+            var claim = GeneralQuestionnaireFactory.GetGeneralQuestionnaireClaimModel(checkup, new NorlaDor.Alromex.Checkup2.Business.Model.CheckupResults.GeneralQuestionnaire());
+
+            var line = (JObject)ClaimFactoryUtil.GetClaimObject(claim, Versions.ClaimVersion.V20240101);
+
+            // Stroke, heart disease and diabetes left at "2" (아니오) are claimed as no.
+            Assert.Equal(new[] { "0", "0", "0" }, new[] { (string)line["ITEM12"], (string)line["ITEM13"], (string)line["ITEM15"] });
         }
 
         [Fact]

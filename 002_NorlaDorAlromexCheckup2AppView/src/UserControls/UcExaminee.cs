@@ -2245,7 +2245,7 @@ namespace NorlaDor.Alromex.Checkup2.App.View.UserControls
                         // before the new judgment is computed. An early return below therefore
                         // leaves them empty.
                         var generalFirstJudgment = new GeneralFirstJudgment();
-                        generalFirstTab.CoreWebView2?.ExecuteScriptAsync("setValue(" + JsonConvert.SerializeObject(generalFirstJudgment) + ")");
+                        generalFirstTab.CoreWebView2?.ExecuteScriptAsync("setValue(" + GetJudgmentJson(generalFirstJudgment) + ")");
 
                         GeneralQuestionnaire generalQuestionnaireResult = null;
                         await GetResult("GeneralQuestionnaire").ContinueWith(r =>
@@ -2327,7 +2327,7 @@ namespace NorlaDor.Alromex.Checkup2.App.View.UserControls
 
                         if (generalFirstJudgment == null) return;
 
-                        generalFirstTab.CoreWebView2?.ExecuteScriptAsync("setJudgmentValue(" + JsonConvert.SerializeObject(generalFirstJudgment) + ")");
+                        generalFirstTab.CoreWebView2?.ExecuteScriptAsync("setJudgmentValue(" + GetJudgmentJson(generalFirstJudgment) + ")");
 
                         //일반검진 판정 요약
                         if (Properties.Settings.Default.FormAutoJudgeSummaryNoShow)
@@ -2505,6 +2505,21 @@ namespace NorlaDor.Alromex.Checkup2.App.View.UserControls
             {
                 LogService.Instance.Error(exception);
             }
+        }
+
+        /// <summary>
+        /// The judgment as the result model keeps it: each judged flag as YesOrNo ("Y"/"N"), the form
+        /// the pre-inspection, record sheets and claim read.
+        /// </summary>
+        private static string GetJudgmentJson(GeneralFirstJudgment judgment)
+        {
+            var jObject = JObject.FromObject(judgment);
+            foreach (var property in jObject.Properties().Where(x => x.Value.Type == JTokenType.Boolean).ToList())
+            {
+                property.Value = (bool)property.Value ? YesOrNo.Yes : YesOrNo.No;
+            }
+
+            return jObject.ToString(Formatting.None);
         }
 
         /// <summary>

@@ -188,30 +188,31 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
                 userValue);
 
         /// <summary>
-        /// A no or empty answer gives "0". Any other value, including unrecognised ones, gives "1".
+        /// A no (N, or the models' number form 2) or empty answer gives "0". Any other value,
+        /// including unrecognised ones, gives "1".
         /// </summary>
         public static Func<string, string> GetClaimValueFor0Negative =
             (userValue =>
-                userValue.IsEqualToAllIn(YesOrNo.No, string.Empty) ? "0" : "1");
+                userValue.IsEqualToAllIn(YesOrNo.No, YesOrNo.NoNumber, string.Empty) ? "0" : "1");
 
         public static Func<string, string> GetClaimValueFor2Negative =
             (userValue =>
-                userValue.IsEqualToAllIn(YesOrNo.No, string.Empty) ? "2" : "1");
+                userValue.IsEqualToAllIn(YesOrNo.No, YesOrNo.NoNumber, string.Empty) ? "2" : "1");
 
         /// <summary>
-        /// Keeps empty input as empty. Only a recognised no maps to "0", and everything else maps
-        /// to "1".
+        /// Keeps empty input as empty. Only a recognised no (N or 2) maps to "0", and everything else
+        /// maps to "1".
         /// </summary>
         public static Func<string, string> GetClaimValueFor0NegativeExceptEmpty =
             (userValue =>
                 string.IsNullOrEmpty(userValue) ? string.Empty :
-                userValue.IsEqualToAllIn(YesOrNo.No) ? "0" :
+                userValue.IsEqualToAllIn(YesOrNo.No, YesOrNo.NoNumber) ? "0" :
                 "1");
 
         public static Func<string, string> GetClaimValueFor2NegativeExceptEmpty =
             (userValue =>
                 string.IsNullOrEmpty(userValue) ? string.Empty :
-                userValue.IsEqualToAllIn(YesOrNo.No) ? "2" :
+                userValue.IsEqualToAllIn(YesOrNo.No, YesOrNo.NoNumber) ? "2" :
                 "1");
 
         /// <summary>

@@ -308,3 +308,29 @@ INSERT INTO CheckupAutoAdviceLibrary (ID, CategoryID, LibraryTypeCodeID, Summary
     ('16-3', 16, 198, 'C형간염 유질환, 항체 2', 0, 'NorlaDor'),
     ('17-1', 17, 198, '검사하지 않은 유질환(질환명이 소견 앞에 붙음)', 0, 'NorlaDor')
 ON CONFLICT (ID) DO NOTHING;
+
+-- The NHIS default reference values, one set per ReferenceCategoryType, keyed as the ReferenceModel classes name
+-- them: CheckupReferenceValueWorkflow falls back to them where the hospital has entered none, and the 참고치 page's
+-- 공단 기본 참고치 fills its fields from them. The bounds are inclusive; 경계 is 정상B, 의심 질환의심. They start before
+-- any checkup year the program offers.
+INSERT INTO CheckupReferenceValue (ReferenceCategoryID, ReferenceJson, StartDate, Note, ModifiedUserID)
+SELECT v.ReferenceCategoryID, v.ReferenceJson, DATE '2000-01-01', '공단 기본 참고치', 'NorlaDor'
+FROM (VALUES
+    (1, '{"SystoleNormalMax":119,"SystoleBoundaryMin":120,"SystoleBoundaryMax":139,"SystoleDoubtMin":140,"DiastoleNormalMax":79,"DiastoleBoundaryMin":80,"DiastoleBoundaryMax":89,"DiastoleDoubtMin":90}'),
+    (2, '{"LowWeightBoundaryMax":18.4,"BmiNormalMin":18.5,"BmiNormalMax":24.9,"BmiBoundaryMin":25.0,"BmiBoundaryMax":29.9,"BmiDoubtMin":30.0}'),
+    (3, '{"MaleWaistNormalMax":89.9,"MaleWaistDoubtMin":90.0,"FemaleWaistNormalMax":84.9,"FemaleWaistDoubtMin":85.0}'),
+    (4, '{"MaleHemoglobinNormalMin":13.0,"MaleHemoglobinNormalMax":16.5,"MaleHemoglobinBoundaryMin":12.0,"MaleHemoglobinBoundaryMax":12.9,"MaleHemoglobinDoubtMax":11.9,"FemaleHemoglobinNormalMin":12.0,"FemaleHemoglobinNormalMax":15.5,"FemaleHemoglobinBoundaryMin":10.0,"FemaleHemoglobinBoundaryMax":11.9,"FemaleHemoglobinDoubtMax":9.9}'),
+    (5, '{"FastingBloodSugarNormalMax":99,"FastingBloodSugarBoundaryMin":100,"FastingBloodSugarBoundaryMax":125,"FastingBloodSugarDoubtMin":126}'),
+    (6, '{"TotalCholesterolNormalMax":199,"TotalCholesterolBoundaryMin":200,"TotalCholesterolBoundaryMax":239,"TotalCholesterolDoubtMin":240}'),
+    (7, '{"HDLCholesterolNormalMin":60,"HDLCholesterolBoundaryMin":40,"HDLCholesterolBoundaryMax":59,"HDLCholesterolDoubtMax":39}'),
+    (8, '{"TriglycerideNormalMax":149,"TriglycerideBoundaryMin":150,"TriglycerideBoundaryMax":199,"TriglycerideDoubtMin":200}'),
+    (9, '{"LDLCholesterolNormalMax":129,"LDLCholesterolBoundaryMin":130,"LDLCholesterolBoundaryMax":159,"LDLCholesterolDoubtMin":160}'),
+    (10, '{"ASTNormalMax":40,"ASTBoundaryMin":41,"ASTBoundaryMax":50,"ASTDoubtMin":51}'),
+    (11, '{"ALTNormalMax":35,"ALTBoundaryMin":36,"ALTBoundaryMax":45,"ALTDoubtMin":46}'),
+    (12, '{"GTPMaleNormalMin":11,"GTPMaleNormalMax":63,"GTPMaleBoundaryMin":64,"GTPMaleBoundaryMax":77,"GTPMaleDoubtMin":78,"GTPFemaleNormalMin":8,"GTPFemaleNormalMax":35,"GTPFemaleBoundaryMin":36,"GTPFemaleBoundaryMax":45,"GTPFemaleDoubtMin":46}'),
+    (13, '{"CreatinineNormalMax":1.5,"CreatinineDoubtMin":1.6}'),
+    (14, '{"GFRNormalMax":60,"GFRDoubtMin":59}'),
+    (15, '{"LegExamNormalMax":10,"LegExamBoundaryMin":11,"LegExamBoundaryMax":20,"LegExamDoubtMin":21}'),
+    (16, '{"BodyBalanceCloseEyeNormalMin":10,"BodyBalanceCloseEyeBoundaryMin":5,"BodyBalanceCloseEyeBoundaryMax":9,"BodyBalanceCloseEyeDoubtMax":4,"BodyBalanceOpenEyeNormalMin":20,"BodyBalanceOpenEyeBoundaryMin":10,"BodyBalanceOpenEyeBoundaryMax":19,"BodyBalanceOpenEyeDoubtMax":9}')
+) AS v (ReferenceCategoryID, ReferenceJson)
+WHERE NOT EXISTS (SELECT 1 FROM CheckupReferenceValue r WHERE r.ReferenceCategoryID = v.ReferenceCategoryID AND r.ModifiedUserID = 'NorlaDor' AND r.StartDate = DATE '2000-01-01');

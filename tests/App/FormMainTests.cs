@@ -61,6 +61,19 @@ namespace NorlaDor.Alromex.Checkup2.Tests.App
         });
 
         [Fact]
+        public void Login_OfTheThreeArgumentStartWithAWrongPassword_IsShownOnTheLoginPage() => UiThread.Run(() =>
+        {
+            using (var formMain = new FormMain(DoctorId, "wrong", null))
+            {
+                formMain.Show();
+                var page = LoginPage(formMain, out var bridge);
+
+                Assert.True(UiThread.WaitFor(() => page.ExecutedScripts.Contains($"showMessage({JsonConvert.SerializeObject(Messages.InvalidUser)})")));
+                bridge.Login(DoctorId, DoctorPassword, false);
+            }
+        });
+
+        [Fact]
         public void ThemeAndZoom_ChangeWhatTheMainWindowShows() => UiThread.Run(() =>
         {
             Settings.Default.IsDarkTheme = false;

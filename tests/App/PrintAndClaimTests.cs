@@ -251,6 +251,9 @@ namespace NorlaDor.Alromex.Checkup2.Tests.App
                 var results = JArray.Parse(File.ReadAllText(file)).Where(x => (string)x["ITEM0"] == "2").ToList();
                 Assert.Equal(new[] { "1705", "1801" }, results.Select(x => (string)x["ITEM4"]));
                 Assert.Equal(original, File.ReadAllText(Path.Combine(Path.GetDirectoryName(file), "Origin", Path.GetFileName(file))));
+
+                // The page asks for the patient of a line by the number as the file holds it.
+                Assert.Equal("이수진", Bridge<ClaimEditBridge>(editView).GetPatientInfo("8507202000003").Split(' ')[0]);
             });
         }
 

@@ -138,7 +138,7 @@ VALUES ('{patientNumber}', 2024, 1, '2024-05-02', 2024, {category});");
             options.SaveFOption(new FOption { Room = "FINALE", User = "FINALE", Sect = "GROUP VITAL USE", Value = "0" });
             var basic = workflow.GetVitalSign(patientNumber, day);
             Assert.Equal(new[] { "170.5", null, "120", null }, new[] { basic.Height, basic.Weight, basic.MaxBlood, basic.Waist });
-            Assert.Null(workflow.GetVitalSign(patientNumber, day.AddDays(1)).Height);
+            Assert.Null(workflow.GetVitalSign(patientNumber, day.AddDays(1)));
 
             options.SaveFOption(new FOption { Room = "FINALE", User = "FINALE", Sect = "GROUP VITAL USE", Value = "1" });
             var group = workflow.GetVitalSign(patientNumber, day);

@@ -132,12 +132,13 @@ function setVitalInfo(height, weight, bmi, waist) {
     byId('vital').textContent = '신장 ' + height + ' / 체중 ' + weight + ' / BMI ' + bmi + ' / 허리둘레 ' + waist;
 }
 
-// Returns how many fetched values found a field; C# shows its alert from the count.
+// Returns how many fetched values found a field; C# shows its alert from the count. A value that is
+// null or "" leaves the field as it is.
 function setFetchValue(values) {
     var count = 0;
     Object.keys(values || {}).forEach(function (key) {
         var id = fetchFields[key] || key;
-        if (id in model && isPlain(values[key])) {
+        if (id in model && isPlain(values[key]) && values[key] != null && values[key] !== '') {
             setField(id, values[key]);
             count++;
         }

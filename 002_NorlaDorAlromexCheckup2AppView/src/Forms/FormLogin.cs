@@ -110,6 +110,8 @@ namespace NorlaDor.Alromex.Checkup2.App.View.Forms
                 {
                     await webView.CoreWebView2.ExecuteScriptAsync($"setLoginId({JsonConvert.SerializeObject(Settings.Default.LoginId)})");
                 }
+
+                _formMain.LoginPageReady();
             }
             catch (Exception ex)
             {

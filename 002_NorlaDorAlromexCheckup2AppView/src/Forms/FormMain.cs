@@ -33,6 +33,11 @@ namespace NorlaDor.Alromex.Checkup2.App.View.Forms
 
         private FormLogin _formLogin;
 
+        /// <summary>
+        /// True once the three-argument start has logged in with its values.
+        /// </summary>
+        private bool _isStartLoginDone;
+
         #endregion
 
         #region <<-- Form 이벤트 -->>
@@ -59,8 +64,8 @@ namespace NorlaDor.Alromex.Checkup2.App.View.Forms
 
         /// <summary>
         /// 기초 검사 (PC 설문, 설문 검사, 설문 검사 모바일): the caller passes the user id, password and checkup ID,
-        /// as this program passes them to its sibling programs. The user is logged in with them once the window
-        /// shows, and the examinee screen is opened.
+        /// as this program passes them to its sibling programs. The user is logged in with them once the login
+        /// page is ready (LoginPageReady), and the examinee screen is opened.
         /// </summary>
         public FormMain(string userId, string password, string checkupId) : this()
         {
@@ -69,10 +74,15 @@ namespace NorlaDor.Alromex.Checkup2.App.View.Forms
             _startCheckupId = checkupId;
         }
 
-        private void FormMain_Shown(object sender, EventArgs e)
+        /// <summary>
+        /// Called by FormLogin once its page is ready, so that the page shows the login's messages: the
+        /// three-argument start logs in with its values on the first login page.
+        /// </summary>
+        public void LoginPageReady()
         {
-            if (_startUserId != null)
+            if (_startUserId != null && !_isStartLoginDone)
             {
+                _isStartLoginDone = true;
                 _formLogin?.Login(_startUserId, _startPassword, false);
             }
         }

@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using NorlaDor.Alromex.Checkup2.Business.Factory;
 using NorlaDor.Alromex.Checkup2.Business.Service.Interface;
 using NorlaDor.Alromex.Checkup2.Database.DAO.Interface;
+using NorlaDor.Alromex.Checkup2.Database.Database;
 using NorlaDor.Alromex.Checkup2.Database.DI;
 using BizModel = NorlaDor.Alromex.Checkup2.Business.Model.Patient;
 using DbModel = NorlaDor.Alromex.Checkup2.Database.Model;
@@ -34,11 +35,12 @@ namespace NorlaDor.Alromex.Checkup2.Business.Service
         }
 
         /// <summary>
-        /// pregi is compared with the stored value as given, so it must already be encrypted.
+        /// pregi is the resident registration number as the claim file gives it (13 digits); it is
+        /// looked up in the form the EMR stores it, encrypted in its 000000-0000000 layout.
         /// </summary>
         public BizModel GetPatientByPregi(string pregi)
         {
-            var patient = _patientDao.GetPatientByPregi(pregi);
+            var patient = _patientDao.GetPatientByPregi(AlromexDatabaseMethods.UbEncrypt(pregi?.Length == 13 ? pregi.Insert(6, "-") : pregi));
 
             return patient == null ? null : PatientFactory.GetBizModel(patient, _patient1Dao.GetPatient1(patient.Cno));
         }

@@ -48,7 +48,8 @@ namespace NorlaDor.Alromex.Checkup2.Business.Workflow
 
         /// <summary>
         /// Each value comes from the column its mapping names, in the rows of that day; of several
-        /// rows the last one with a value wins. Values with no mapping in use stay null.
+        /// rows the last one with a value wins. Values with no mapping in use stay null, and a day
+        /// with no mapped value gives no vital sign (null).
         /// </summary>
         public VitalSign GetVitalSign(string patientNumber, DateTime measDateTime)
         {
@@ -69,6 +70,11 @@ namespace NorlaDor.Alromex.Checkup2.Business.Workflow
                         values[mapping.Key] = value.Trim();
                     }
                 }
+            }
+
+            if (values.Count == 0)
+            {
+                return null;
             }
 
             string Get(string key) => values.TryGetValue(key, out var value) ? value : null;

@@ -1,5 +1,6 @@
 // Stand-in for System.Printing (the WPF print-queue API, absent in Mono), with the members AdobePdfPrintUtil calls.
-// A print queue is the system's (CUPS) queue of that name; its jobs are the lines that `lpstat -o <queue>` prints.
+// A print queue is the system's (CUPS) queue of that name; its jobs are the lines of `lpstat -o` whose job id (the
+// first column, "<queue>-<number>") names the queue as it is or percent-encoded, as CUPS lists a queue like 아보카도.
 // Mono loads it from the program folder by name; on Windows the real assembly in the GAC is used.
 using System.Collections;
 using System.Collections.Generic;
@@ -26,7 +27,12 @@ namespace System.Printing
     {
     }
 
-    public class PrintQueue
+    public abstract class PrintSystemObject
+    {
+        public abstract void Refresh();
+    }
+
+    public class PrintQueue : PrintSystemObject
     {
         private readonly List<PrintSystemJobInfo> _jobs = new List<PrintSystemJobInfo>();
 
@@ -43,19 +49,21 @@ namespace System.Printing
         /// <summary>
         /// Reads the queue's pending jobs again; without a print system the queue is empty.
         /// </summary>
-        public void Refresh()
+        public override void Refresh()
         {
             _jobs.Clear();
             try
             {
-                using (var process = Process.Start(new ProcessStartInfo("lpstat", $"-o \"{Name}\"") { UseShellExecute = false, RedirectStandardOutput = true }))
+                using (var process = Process.Start(new ProcessStartInfo("lpstat", "-o") { UseShellExecute = false, RedirectStandardOutput = true }))
                 {
                     string line;
                     while ((line = process.StandardOutput.ReadLine()) != null)
                     {
-                        if (line.Trim().Length > 0)
+                        var id = line.Split(' ')[0];
+                        var queue = id.Substring(0, Math.Max(id.LastIndexOf('-'), 0));
+                        if (queue == Name || queue == Uri.EscapeDataString(Name))
                         {
-                            _jobs.Add(new PrintSystemJobInfo(line.Split(' ')[0]));
+                            _jobs.Add(new PrintSystemJobInfo());
                         }
                     }
 
@@ -89,14 +97,5 @@ namespace System.Printing
 
     public class PrintSystemJobInfo
     {
-        public PrintSystemJobInfo(string name)
-        {
-            Name = name;
-        }
-
-        /// <summary>
-        /// The job's id in the print system, e.g. "아보카도-12".
-        /// </summary>
-        public string Name { get; }
     }
 }

@@ -18,7 +18,6 @@ namespace NorlaDor.Alromex.Checkup2.Common
         CervicalCancer,
 
         Unknown = None,
-        NoCharge = None,
 
         General = GeneralFirst,
         GeneralEvaluation = GeneralFirst,
@@ -30,6 +29,7 @@ namespace NorlaDor.Alromex.Checkup2.Common
         GeneralQuestionnaire = GeneralFirst,
         NHIS = GeneralFirst,
         StandardType1 = GeneralFirst,
+        NoCharge = GeneralFirst,
 
         LifeStyle = GeneralSecond,
         LifeStyleEvaluation = GeneralSecond,

@@ -163,6 +163,31 @@ namespace NorlaDor.Alromex.Checkup2.Tests.App
         }
 
         [Fact]
+        public void ColorectalJudgment_GivesTheOccultBloodResultWithTheDaysDateAsItsJudgmentDate()
+        {
+            UiThread.Run(() =>
+            {
+                var (day, ids, _) = InsertCheckups("00000001");
+                var category = BusinessUtil.GetCodeId(Codes.CheckupCategoryType, CheckupCategoryTypes.NationalHealthCancer.ToString("D"));
+                var master = BusinessUtil.GetCodeId(Codes.CancerSharingType, CancerSharingTypes.Master.ToString("D"));
+                QueryFactory.Execute($"UPDATE Checkup SET CheckupCategoryTypeCodeID = {category}, OccultBloodExamTypeCodeID = {master} WHERE ID = {ids[0]};");
+                using (var screen = new ExamineeScreen())
+                {
+                    screen.Open(day, ids[0]);
+                    Bridge<ExamineeBridge>(screen.Page("GeneralQuestionnaire"), "examineeBridge").ChangeTab((int)Keys.D4);
+                    Wait(() => screen.Page("ColorectalCancer")?.CoreWebView2 != null);
+                    var page = screen.Page("ColorectalCancer");
+                    Answer(page, JsonConvert.SerializeObject(new ColorectalCancer { OccultBloodExamResult = "1" }));
+
+                    Bridge<ExamineeBridge>(page, "examineeBridge").AutomaticJudgment("ColorectalCancer");
+
+                    Wait(() => Arguments(page, "setJudgmentValue").Any());
+                    Assert.Contains($"\"ColorectalCancerObResultDate\":\"{DateTime.Today:yyyyMMdd}\"", Arguments(page, "setJudgmentValue").Single());
+                }
+            });
+        }
+
+        [Fact]
         public void PatientHeader_SavesContactsAddressAndConsentAndRefusesWhatIsMissing()
         {
             UiThread.Run(() =>

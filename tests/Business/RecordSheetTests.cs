@@ -43,5 +43,29 @@ namespace NorlaDor.Alromex.Checkup2.Tests.Business
             Assert.Contains($"base64,{Convert.ToBase64String(new byte[] { 1, 2, 255 })}", html);
             Assert.Equal(string.Empty, RecordSheetMaker.GetHtml(checkup, true, CheckupDetailTypes.BreastCancer, true));
         }
+
+        [Fact]
+        public void RecordSheetMaker_DrawsTheGeneralSheetOfALifeTurningPointCheckup()
+        {
+            var checkup = new Checkup
+            {
+                Patient = new Patient { Name = "김검진", MaskedRegistrationNumber = "600315-1******" },
+                CheckupYear = 2024,
+                IsLifeTurningPoint = true,
+                Details = new Details(),
+                CheckupDetails = new List<CheckupDetailTypes> { CheckupDetailTypes.GeneralFirst },
+                CheckupResults = new List<CheckupResult>
+                {
+                    new CheckupResult { CategoryDetailType = CheckupResultCategoryDetailTypes.GeneralQuestionnaire, Results = "{}" },
+                    new CheckupResult { CategoryDetailType = CheckupResultCategoryDetailTypes.GeneralFirst, Results = JsonConvert.SerializeObject(new { PhysicalHeight = "172.5", OldManBodyLegExam = "9.5" }) },
+                },
+            };
+
+            var html = RecordSheetMaker.GetHtml(checkup, false, CheckupDetailTypes.General, true);
+
+            Assert.Contains("김검진", html);
+            Assert.Contains("172.5", html);
+            Assert.Contains("9.5", html);
+        }
     }
 }

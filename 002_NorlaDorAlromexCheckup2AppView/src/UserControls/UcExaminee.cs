@@ -2230,7 +2230,7 @@ namespace NorlaDor.Alromex.Checkup2.App.View.UserControls
                         var obJudgment = new
                         {
                             ObColorectalCancerResult = obColorectalCancerResult,
-                            ObDate = DateTime.Today.ToString("yyyyMMdd")
+                            ColorectalCancerObResultDate = DateTime.Today.ToString("yyyyMMdd")
                         };
 
                         colorectalCancerTab.CoreWebView2?.ExecuteScriptAsync("setJudgmentValue(" + JsonConvert.SerializeObject(obJudgment) + ")");
@@ -2425,7 +2425,7 @@ namespace NorlaDor.Alromex.Checkup2.App.View.UserControls
 
                         var obJudgment = new
                         {
-                            ObDate = DateTime.Today.ToString("yyyyMMdd")
+                            ColorectalCancerObResultDate = DateTime.Today.ToString("yyyyMMdd")
                         };
 
                         colorectalCancerTab.CoreWebView2?.ExecuteScriptAsync("setJudgmentValue(" + JsonConvert.SerializeObject(obJudgment) + ")");
@@ -2489,7 +2489,7 @@ namespace NorlaDor.Alromex.Checkup2.App.View.UserControls
 
                         var judgment = new
                         {
-                            JudgmentDate = DateTime.Today.ToString("yyyyMMdd")
+                            JudgementDate = DateTime.Today.ToString("yyyyMMdd")
                         };
 
                         generalFirstTab.CoreWebView2?.ExecuteScriptAsync("setJudgmentValue(" + JsonConvert.SerializeObject(judgment) + ")");

@@ -26,8 +26,8 @@ namespace NorlaDor.Alromex.Checkup2.Business.RecordSheet.htmlMaker
             // A null checkup yields an empty sheet rather than an exception, so callers can join
             // sheets without checking first.
             if (checkup == null) return string.Empty;
-            // Only checkups that carry the no-charge detail type get this form. Any other checkup
-            // yields an empty sheet.
+            // Only checkups that carry the general detail type (NoCharge) get this form. Any other
+            // checkup yields an empty sheet.
             if (!checkup.CheckupDetails.Contains(CheckupDetailTypes.NoCharge)) return string.Empty;
 
             // 생애전환기 검진 대상

@@ -2243,7 +2243,7 @@ namespace NorlaDor.Alromex.Checkup2.App.View.UserControls
 
                         // The judgment fields are cleared by sending an empty GeneralFirstJudgment
                         // before the new judgment is computed. An early return below therefore
-                        // leaves them empty.
+                        // leaves them cleared (each flag "N", the date empty).
                         var generalFirstJudgment = new GeneralFirstJudgment();
                         generalFirstTab.CoreWebView2?.ExecuteScriptAsync("setValue(" + GetJudgmentJson(generalFirstJudgment) + ")");
 

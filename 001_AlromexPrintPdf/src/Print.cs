@@ -9,12 +9,14 @@ namespace Alromex.Print.Pdf
         public void PrintPdf(string filePath, PrinterSettings printerSettings)
         {
             // One processor per call, so separate calls share no loaded document.
-            var pdfDocumentProcessor = new PdfDocumentProcessor();
-            pdfDocumentProcessor.LoadDocument(filePath);
-            var pdfPrinterSettings = new PdfPrinterSettings(printerSettings);
-            // Sends every page with the converted settings; the document is loaded into the
-            // processor once, above.
-            pdfDocumentProcessor.Print(pdfPrinterSettings);
+            using (var pdfDocumentProcessor = new PdfDocumentProcessor())
+            {
+                pdfDocumentProcessor.LoadDocument(filePath);
+                var pdfPrinterSettings = new PdfPrinterSettings(printerSettings);
+                // Sends every page with the converted settings; the document is loaded into the
+                // processor once, above.
+                pdfDocumentProcessor.Print(pdfPrinterSettings);
+            }
         }
 
     }

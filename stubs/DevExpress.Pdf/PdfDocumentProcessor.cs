@@ -9,9 +9,9 @@ using System.IO;
 namespace DevExpress.Pdf
 {
     /// <summary>
-    /// Holds one loaded PDF document and prints it.
+    /// Holds one loaded PDF document and prints it; disposing it drops the document.
     /// </summary>
-    public class PdfDocumentProcessor
+    public class PdfDocumentProcessor : IDisposable
     {
         private string _filePath;
 
@@ -50,6 +50,11 @@ namespace DevExpress.Pdf
                     throw new InvalidOperationException($"lp exited with {process.ExitCode}.");
                 }
             }
+        }
+
+        public void Dispose()
+        {
+            _filePath = null;
         }
     }
 

@@ -3,6 +3,7 @@ using System.Data;
 using System.IO;
 using NPOI.HSSF.UserModel;
 using NPOI.HSSF.Util;
+using NPOI.SS;
 using NPOI.SS.UserModel;
 
 
@@ -78,6 +79,11 @@ namespace NorlaDor.Alromex.Checkup2.App.View
             // An empty table returns false before the file is opened, so an existing file stays
             // untouched.
             if (table.Rows.Count == 0)
+                return false;
+
+            // A table that does not fit one legacy sheet (header row included) also returns false
+            // before the file is opened.
+            if (table.Rows.Count + 1 > SpreadsheetVersion.EXCEL97.MaxRows)
                 return false;
 
             // open file

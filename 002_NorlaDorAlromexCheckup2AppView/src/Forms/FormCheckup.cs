@@ -963,7 +963,7 @@ namespace NorlaDor.Alromex.Checkup2.App.View.Forms
         /// </summary>
         private void btnPreInspection_Click(object sender, EventArgs e)
         {
-            PreInspection(_selectedExaminee.Checkup, true, InspectionCaller.BtnPreInspection);
+            PreInspection(_selectedExaminee?.Checkup, true, InspectionCaller.BtnPreInspection);
         }
 
         /// <summary>

@@ -128,7 +128,7 @@ namespace NorlaDor.Alromex.Checkup2.App.View.UserControls.Settings
                     Title = checkupConsentSample.Title,
                     ActivatedTypeNames = string.Join(", ", activatedTypeNames),
                     FileUrl = $"file:///{imagePath}".Replace("\\", "/"),
-                    ModifiedDateTime = checkupConsentSample.ModifiedDateTime.ToString("yyyy-MM-dd hh:mm:ss"),
+                    ModifiedDateTime = checkupConsentSample.ModifiedDateTime.ToString("yyyy-MM-dd HH:mm:ss"),
                 };
             }
             catch (Exception ex)

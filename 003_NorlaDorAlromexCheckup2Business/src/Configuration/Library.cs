@@ -59,6 +59,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Configuration
                 }).ContinueWith(x =>
                 {
                     LogService.Instance.Debug("====================== UserTask End ======================");
+                    x.GetAwaiter().GetResult();
                 });
                 CheckupAdviceLibraryTask = Task.Factory.StartNew(() =>
                 {

@@ -56,7 +56,8 @@ namespace NorlaDor.Alromex.Checkup2.Business.Configuration
             }).ContinueWith(r =>
             {
                 LogService.Instance.Debug("====================== OptionMetaTask ======================");
-                ;
+                if (r.IsFaulted)
+                    LogService.Instance.Error(r.Exception);
             });
         }
 

@@ -763,7 +763,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Factory.Print
 				var cardiovascularPercentMyself = Math.Round(GetCardiovascularPercentMyself(generalQuestionnaire, generalFirst, sex, age) * 10) / 10;
 				var correctedAbsoluteRisk = Math.Round(GetCardiovascularReducePercentCorrect(generalQuestionnaire, generalFirst, sex, age) * 10) / 10;
 
-				return Convert.ToInt32(cardiovascularPercentMyself) == 0 ? 0 : Math.Truncate((cardiovascularPercentMyself - correctedAbsoluteRisk) / cardiovascularPercentMyself * 100);
+				return cardiovascularPercentMyself == 0 ? 0 : Math.Truncate((cardiovascularPercentMyself - correctedAbsoluteRisk) / cardiovascularPercentMyself * 100);
 			}
 			catch (Exception ex)
 			{

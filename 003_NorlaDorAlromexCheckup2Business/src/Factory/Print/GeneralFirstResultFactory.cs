@@ -323,7 +323,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Factory.Print
                 // 요검사
                 IsUroscopyNormal = "1".Equals(generalFirst.Uroscopy),
                 IsUroscopyBoundary = "2".Equals(generalFirst.Uroscopy),
-                IsUroscopyDoubt = !ObjectHelper.In(generalFirst.Uroscopy, new string[] { "1", "2" }) && generalFirst.Uroscopy != "",
+                IsUroscopyDoubt = !ObjectHelper.In(generalFirst.Uroscopy, new string[] { "1", "2" }) && !string.IsNullOrEmpty(generalFirst.Uroscopy),
 
                 // 흉부방사선 검사
                 IsBreastTomographyResultTypeNormal = breastTomographyResultTypes == BreastTomographyResultTypes.Normal,

@@ -80,13 +80,13 @@ namespace NorlaDor.Alromex.Checkup2.Business.Factory.Print
             var opinions = new List<string>();
             // TryGetValue leaves the label null for an unknown code, and the blank checks below
             // drop it, so only recognised findings are listed in field order.
-            UltrasoundOpinion.TryGetValue(liverCancer.LiverCancerOpinion1, out var opinion1);
-            UltrasoundOpinion.TryGetValue(liverCancer.LiverCancerOpinion2, out var opinion2);
-            UltrasoundOpinion.TryGetValue(liverCancer.LiverCancerOpinion3, out var opinion3);
-            UltrasoundOpinion.TryGetValue(liverCancer.LiverCancerOpinion4, out var opinion4);
-            UltrasoundOpinion.TryGetValue(liverCancer.LiverCancerOpinion5, out var opinion5);
-            UltrasoundOpinion.TryGetValue(liverCancer.LiverCancerOpinion6, out var opinion6);
-            UltrasoundOpinion.TryGetValue(liverCancer.LiverCancerOpinion7, out var opinion7);
+            UltrasoundOpinion.TryGetValue(liverCancer.LiverCancerOpinion1 ?? string.Empty, out var opinion1);
+            UltrasoundOpinion.TryGetValue(liverCancer.LiverCancerOpinion2 ?? string.Empty, out var opinion2);
+            UltrasoundOpinion.TryGetValue(liverCancer.LiverCancerOpinion3 ?? string.Empty, out var opinion3);
+            UltrasoundOpinion.TryGetValue(liverCancer.LiverCancerOpinion4 ?? string.Empty, out var opinion4);
+            UltrasoundOpinion.TryGetValue(liverCancer.LiverCancerOpinion5 ?? string.Empty, out var opinion5);
+            UltrasoundOpinion.TryGetValue(liverCancer.LiverCancerOpinion6 ?? string.Empty, out var opinion6);
+            UltrasoundOpinion.TryGetValue(liverCancer.LiverCancerOpinion7 ?? string.Empty, out var opinion7);
 
             if (!string.IsNullOrWhiteSpace(opinion1)) opinions.Add(opinion1);
             if (!string.IsNullOrWhiteSpace(opinion2)) opinions.Add(opinion2);
@@ -124,7 +124,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Factory.Print
         private static string GetLiverCancerAlphaFetoproteinOpinionHtml(LiverCancer liverCancer)
         {
             // An unknown method code shows the no-opinion text and hides the result lines.
-            if (!AlphaFetoproteinMethod.TryGetValue(liverCancer.AlphaFetoproteinMethod, out var method)) return Literals.NoOpinion;
+            if (!AlphaFetoproteinMethod.TryGetValue(liverCancer.AlphaFetoproteinMethod ?? string.Empty, out var method)) return Literals.NoOpinion;
             var html = $"검사방법: <span class=\\\"font-bold\\\">{method}</span>";
             // Method 1 is qualitative and prints negative or positive; methods 2 and 3 are
             // quantitative and print the score, unit and reference limit. The score and limit

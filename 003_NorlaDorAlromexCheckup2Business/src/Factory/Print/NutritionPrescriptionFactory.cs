@@ -18,7 +18,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Factory.Print
         public static NutritionPrescription GetBizModel(Checkup checkup)
         {
             if (checkup == null) return null;
-            if (!checkup.CheckupDetails.Contains(CheckupDetailTypes.GeneralFirst)) return null;
+            if (!checkup.CheckupDetails.Contains(CheckupDetailTypes.GeneralSecond)) return null;
             // Gated on the same ObesityPrescription print item as the obesity form, so both forms
             // follow one print switch, but each is suppressed by its own treatment choice.
             if (!checkup.CheckupPrintItems.Contains(CheckupPrintItemTypes.ObesityPrescription)) return null;

@@ -87,6 +87,12 @@ namespace NorlaDor.Alromex.Checkup2.Business.Model.ClaimModel
         /// <summary>
         /// Gallbladder disease answer in the obesity treatment history.
         /// </summary>
+        [Edi("20200101", 1d, 230, ClaimFormatTypes.None)]
+        [Edi("20210101", 1d, 230, ClaimFormatTypes.None)]
+        [Edi("20220101", 1d, 230, ClaimFormatTypes.None)]
+        [Edi("20230101", 1d, 230, ClaimFormatTypes.None)]
+        [Edi("20240101", 1d, 230, ClaimFormatTypes.None)]
+        [Edi("20250101", 1d, 230, ClaimFormatTypes.None)]
         public string ObesityTreatGallDisease { get; set;  }
 
         /// <summary>

@@ -169,17 +169,17 @@ namespace NorlaDor.Alromex.Checkup2.Business.RecordSheet.htmlMaker
             // The slots are checked in order 1, 2, 3, so the printed list follows slot order and
             // not code order. If two slots hold the same code and both flags are set, that code is
             // printed twice.
-            if (YesOrNo.Yes.Equals(value1))
+            if (YesOrNo.Yes.Equals(value1) && !string.IsNullOrEmpty(stomachCancer.GastroscopeOpinion1))
             {
                 tempGastroscopeOpinions.Add(GetOpinion(stomachCancer.GastroscopeOpinion1));
             }
 
-            if (YesOrNo.Yes.Equals(value2))
+            if (YesOrNo.Yes.Equals(value2) && !string.IsNullOrEmpty(stomachCancer.GastroscopeOpinion2))
             {
                 tempGastroscopeOpinions.Add(GetOpinion(stomachCancer.GastroscopeOpinion2));
             }
 
-            if (YesOrNo.Yes.Equals(value3))
+            if (YesOrNo.Yes.Equals(value3) && !string.IsNullOrEmpty(stomachCancer.GastroscopeOpinion3))
             {
                 tempGastroscopeOpinions.Add(GetOpinion(stomachCancer.GastroscopeOpinion3));
             }

@@ -58,7 +58,8 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
             }
 
             // Quotes are escaped because MakeStrings wraps the value in a JSON string literal.
-            // Backslashes are left as they are.
+            // Backslashes are escaped first so the quote escapes stay intact.
+            value = value.Replace("\\", "\\\\");
             if (value.Contains(Symbols.DoubleQuotes))
             {
                 value = value.Replace(Symbols.DoubleQuotes, "\\\"");

@@ -56,7 +56,9 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
             , ClaimResultType claimResultType, List<JObject> claimFileResult)
         {
             var statements = new List<JObject>();
-            foreach (var form in GetClaimForm(claimVersion, claimResultType))
+            var forms = GetClaimForm(claimVersion, claimResultType);
+            if (forms == null) return null;
+            foreach (var form in forms)
             {
                 for (var i = 0; i < claimFileResult.Count; i++)
                 {
@@ -124,6 +126,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
                 results.Add(GetClaimFileInfoForView(claimFileInfo.ClaimVersion,
                     ClaimResultType.CancerResult, claimFileInfo.ClaimFileResult.CancerResult));
 
+            results.RemoveAll(r => r == null);
             return results;
         }
 

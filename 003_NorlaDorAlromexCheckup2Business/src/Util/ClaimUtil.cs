@@ -490,10 +490,12 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
                         break;
                     case CheckupResultCategoryDetailTypes.간암_전반기:
                         var liverCancerLF = JsonConvert.DeserializeObject<CheckupResults.LiverCancer>(checkupResult.Results);
+                        liverCancerLF.IsFirstHalf = true;
                         cancerClaim = CancerFactory.SetLiverCancer(cancerClaim, liverCancerLF);
                         break;
                     case CheckupResultCategoryDetailTypes.간암_후반기:
                         var liverCancer = JsonConvert.DeserializeObject<CheckupResults.LiverCancer>(checkupResult.Results);
+                        liverCancer.IsFirstHalf = false;
                         cancerClaim = CancerFactory.SetLiverCancer(cancerClaim, liverCancer);
                         break;
                     case CheckupResultCategoryDetailTypes.자궁경부암:

@@ -64,10 +64,20 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
                 networkStream.Write(byteParams, 0, byteParams.Length);
 
                 var bytesResponse = new byte[102400];
-                // A single Read returns only what has arrived so far, capped at 100 KB. A reply
-                // split across packets comes back cut short.
-                var bytes = networkStream.Read(bytesResponse, 0, bytesResponse.Length);
-                var jsonResponse = Encoding.Default.GetString(bytesResponse, 0, bytes);
+                // Reads continue until the collected reply parses as complete JSON or the agent
+                // closes the connection.
+                var responseStream = new MemoryStream();
+                var jsonResponse = string.Empty;
+                int bytes;
+                while ((bytes = networkStream.Read(bytesResponse, 0, bytesResponse.Length)) > 0)
+                {
+                    responseStream.Write(bytesResponse, 0, bytes);
+                    jsonResponse = Encoding.Default.GetString(responseStream.ToArray());
+                    if (IsCompleteJson(jsonResponse))
+                    {
+                        break;
+                    }
+                }
 
                 networkStream.Close();
                 tcpClient.Close();
@@ -85,6 +95,19 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
             {
                 LogService.Instance.Error(e);
                 return string.Empty;
+            }
+        }
+
+        private static bool IsCompleteJson(string text)
+        {
+            try
+            {
+                Newtonsoft.Json.Linq.JToken.Parse(text);
+                return true;
+            }
+            catch (JsonReaderException)
+            {
+                return false;
             }
         }
 

@@ -29,7 +29,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
             // that are null or empty simply don't match.
             if ("1".Equals(checkupResult.ColonoscopyOpinion1) || "1".Equals(checkupResult.ColonoscopyOpinion2) || "1".Equals(checkupResult.ColonoscopyOpinion3))
             {
-                if (YesOrNo.Yes.Equals(checkupResult.ColonBiospyNeed) && !string.IsNullOrEmpty(checkupResult.ColonBiospyResult))
+                if (YesOrNo.Yes.Equals(checkupResult.ColonBiospyNeed) && string.IsNullOrEmpty(checkupResult.ColonBiospyResult))
                     errors.Add("ColonBiospyResult");
             }
 

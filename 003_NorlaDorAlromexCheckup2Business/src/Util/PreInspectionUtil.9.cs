@@ -445,9 +445,9 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
             }
 
             List<string> errorColumns = new List<string>();
-            // Any result other than "6" or "7" is flagged, so this rule warns whenever the stool
-            // exam is done while the colorectal result is something other than those two codes.
-            if (!checkupResult.ObColorectalCancerResult.In("6", "7"))
+            // A result of "6" or "7" is flagged, so this rule warns whenever the stool
+            // exam is done while the colorectal result is one of those two codes.
+            if (checkupResult.ObColorectalCancerResult.In("6", "7"))
             {
                 errorColumns.Add("ObColorectalCancerResult");
             }

@@ -188,7 +188,9 @@ namespace NorlaDor.Alromex.Checkup2.Business.Workflow
                 }
 
                 //국가암검진 체크
-                var json = checkup.CheckupResults.SingleOrDefault(x => x.CategoryDetailType == CheckupResultCategoryDetailTypes.ColorectalCancer)?.Results;
+                var json = categoryDetailType == CheckupResultCategoryDetailTypes.ColorectalCancer
+                    ? result
+                    : checkup.CheckupResults.SingleOrDefault(x => x.CategoryDetailType == CheckupResultCategoryDetailTypes.ColorectalCancer)?.Results;
                 if (!string.IsNullOrWhiteSpace(json))
                 {
                     var colorectalCancer = JsonConvert.DeserializeObject<ColorectalCancer>(json);
@@ -315,11 +317,11 @@ namespace NorlaDor.Alromex.Checkup2.Business.Workflow
                         reportType = CheckupReportType.ClinicalTrialsInused;
                         break;
                 }
-                // This returns rather than continues, so a detail type without a report mapping
-                // stops all later detail types from being saved.
+                // A detail type without a report mapping is skipped; later detail types are still
+                // saved.
                 if (reportType == null)
                 {
-                    return;
+                    continue;
                 }
                 var checkupReport = new CheckupReport()
                 {

@@ -48,8 +48,7 @@ namespace NorlaDor.Alromex.Checkup2.Common.Helper
 
         public static IEnumerable<TResult> ForEach<T, TResult>(this IEnumerable<T> src, Func<T, int, TResult> func)
         {
-            int idx = 0;
-            return src.Select(value => func(value, idx++));
+            return src.Select((value, idx) => func(value, idx));
         }
 
         public static IEnumerable<T> GetDuplicatedItems<T>(this IEnumerable<T> src)
@@ -57,7 +56,10 @@ namespace NorlaDor.Alromex.Checkup2.Common.Helper
             HashSet<T> checkedItems = new HashSet<T>();
             // Add returns false for an item already seen, so an item passes from its second
             // occurrence on, and Distinct reports it once: {1, 2, 2, 3, 2} gives {2}.
-            return src.Where<T>(item => !checkedItems.Add(item)).Distinct();
+            foreach (T duplicate in src.Where<T>(item => !checkedItems.Add(item)).Distinct())
+            {
+                yield return duplicate;
+            }
         }
 
         public static Type GetItemType<T>(this IEnumerable<T> enumerableType)

@@ -28,12 +28,10 @@ namespace NorlaDor.Alromex.Checkup2.Common.Helper
         {
             var valueNonNumeric = value.RemoveNonNumeric();
 
-            if (string.IsNullOrWhiteSpace(valueNonNumeric))
+            if (string.IsNullOrWhiteSpace(valueNonNumeric) || !double.TryParse(valueNonNumeric, out var valueToDouble))
             {
                 return false;
             }
-
-            var valueToDouble = Convert.ToDouble(valueNonNumeric);
 
             return valueToDouble >= begin && valueToDouble <= end;
         }
@@ -74,12 +72,12 @@ namespace NorlaDor.Alromex.Checkup2.Common.Helper
         {
             var valueNonNumeric = value.RemoveNonNumeric();
 
-            if (string.IsNullOrWhiteSpace(valueNonNumeric))
+            if (string.IsNullOrWhiteSpace(valueNonNumeric) || !double.TryParse(valueNonNumeric, out var valueToDouble))
             {
                 return false;
             }
 
-            return Convert.ToDouble(valueNonNumeric) >= minValue;
+            return valueToDouble >= minValue;
         }
 
         /// <summary>

@@ -25,7 +25,7 @@ namespace NorlaDor.Alromex.Checkup2.Common
       }
       catch (System.Exception e)
       {
-        return new ReturnMessage(e, methodCall);
+        return new ReturnMessage(e is TargetInvocationException && e.InnerException != null ? e.InnerException : e, methodCall);
       }
     }
   }

@@ -33,8 +33,8 @@ namespace NorlaDor.Alromex.Checkup2.Common
     public const int WS_BORDER = 0x00800000;
     public const int WS_CHILD = 0x40000000;
     public const int WS_DLGFRAME = 0x400000;
-    public const int WS_CLIPSIBLINGS = 0x4000;
-    public const int WS_CLIPCHILDREN = 0x2000;
+    public const int WS_CLIPSIBLINGS = 0x04000000;
+    public const int WS_CLIPCHILDREN = 0x02000000;
 
     public const int GWL_EXSTYLE = -20;
     public const int WS_EX_LAYERED = 0x00080000; // 상태 변경을 위한 스타일

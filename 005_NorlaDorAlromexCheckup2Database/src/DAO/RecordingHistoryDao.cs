@@ -60,9 +60,11 @@ namespace NorlaDor.Alromex.Checkup2.Database.DAO
             query.Append($@"
 ) AS A
 WHERE CNO = {QuotedString(patientNumber)}
+  AND JSDATE >= @begin
+  AND JSDATE < @dayAfterEnd
 ");
 
-            return QueryFactory.Get<RecordingHistory>(query.ToString());
+            return QueryFactory.Get<RecordingHistory>(query.ToString(), new { begin = begin.Date, dayAfterEnd = end.Date.AddDays(1) });
         }
 
         public string GetDoctorUid(string year, string visitNumber, string patientNumber)

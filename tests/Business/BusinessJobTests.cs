@@ -85,6 +85,11 @@ VALUES ('{patientNumber}', 2024, 1, '2024-05-02', 2024, {category});");
             Assert.Equal("{\"Weight\":\"71\"}", saved.Results);
             Assert.Equal(CheckupResultStatusTypes.Confirmed, saved.ResultStatus);
             Assert.Equal("doctor", saved.ModifiedUserID);
+
+            // A first colorectal result with a stool result marks the stool exam as a target.
+            var colorectal = workflow.GetCheckup(InsertCheckup());
+            Assert.True(workflow.SaveCheckupResult(colorectal, CheckupResultCategoryDetailTypes.ColorectalCancer, "{\"ObColorectalCancerResult\":\"1\"}", false));
+            Assert.Equal(CancerSharingTypes.Target, workflow.GetCheckup(colorectal.ID).OccultBloodExamType);
         }
 
         [Fact]

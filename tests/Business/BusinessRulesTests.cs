@@ -71,6 +71,20 @@ namespace NorlaDor.Alromex.Checkup2.Tests.Business
             Assert.DoesNotContain(PreInspectionUtil.GetPreInspectionResult(checkup), r => r.CheckupPreInspection.Code == "C001");
         }
 
+        [Fact]
+        public void PreInspectionUtil_FlagsAStoolResultOfNotDoneAndABiopsyWithoutItsResult()
+        {
+            var checkup = new Checkup { OccultBloodExamType = CancerSharingTypes.Cancer, ColonoscopyType = CancerSharingTypes.Y };
+
+            checkup.CheckupResults = Colorectal("1", "");
+            Assert.Equal(PreInspectionResultType.Pass, PreInspectionUtil.K001(checkup).PreInspectionResultType);
+            Assert.Equal(PreInspectionResultType.Fail, PreInspectionUtil.K303(checkup).PreInspectionResultType);
+
+            checkup.CheckupResults = Colorectal("7", "1");
+            Assert.Equal(PreInspectionResultType.Fail, PreInspectionUtil.K001(checkup).PreInspectionResultType);
+            Assert.Equal(PreInspectionResultType.Pass, PreInspectionUtil.K303(checkup).PreInspectionResultType);
+        }
+
         private static int AddReference(ReferenceCategoryType type, DateTime start, object reference)
         {
             return new CheckupReferenceValueDao().Insert(new NorlaDor.Alromex.Checkup2.Database.Model.CheckupReferenceValue
@@ -80,6 +94,12 @@ namespace NorlaDor.Alromex.Checkup2.Tests.Business
                 StartDate = start,
                 ModifiedUserID = Constants.Programs.NorlaDor,
             });
+        }
+
+        private static List<CheckupResult> Colorectal(string stoolResult, string biopsyResult)
+        {
+            var result = new { ObColorectalCancerResult = stoolResult, ColonoscopyOpinion1 = "1", ColonBiospyNeed = Constants.YesOrNo.Yes, ColonBiospyResult = biopsyResult };
+            return new List<CheckupResult> { new CheckupResult { CategoryDetailType = CheckupResultCategoryDetailTypes.ColorectalCancer, Results = JsonConvert.SerializeObject(result) } };
         }
 
         private static List<CheckupResult> Questionnaire(string hepatitisB)

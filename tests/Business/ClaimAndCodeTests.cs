@@ -1,15 +1,19 @@
+using System.Collections.Generic;
 using Newtonsoft.Json.Linq;
+using NorlaDor.Alromex.Checkup2.Business.Configuration;
 using NorlaDor.Alromex.Checkup2.Business.Factory.Claim;
 using NorlaDor.Alromex.Checkup2.Business.Model;
 using NorlaDor.Alromex.Checkup2.Business.Util;
 using NorlaDor.Alromex.Checkup2.Common;
 using NorlaDor.Alromex.Checkup2.Common.Dic;
+using NorlaDor.Alromex.Checkup2.Tests.Database;
 using Xunit;
 using ClaimModel = NorlaDor.Alromex.Checkup2.Business.Model.ClaimModel;
 
 namespace NorlaDor.Alromex.Checkup2.Tests.Business
 {
-    public class ClaimAndCodeTests
+    [Collection(StubDatabaseCollection.Name)]
+    public class ClaimAndCodeTests : IClassFixture<ProgramContainer>
     {
         [Fact]
         public void ClaimFactoryUtil_WritesEachFieldUnderItsEdiItem()
@@ -24,6 +28,21 @@ namespace NorlaDor.Alromex.Checkup2.Tests.Business
             // Length 3.1: one decimal, written without the point; length 4: the text as entered.
             Assert.Equal("1705", (string)line["ITEM4"]);
             Assert.Equal("0.9", (string)line["ITEM22"]);
+
+            // A backslash in free text and the gallbladder answer of the obesity history reach the line.
+            Assert.Equal(@"5mm\10mm", (string)((JObject)ClaimFactoryUtil.GetClaimObject(new ClaimModel.Cancer { ColonoscopyOpinionEtcRecording = @"5mm\10mm" }, Versions.ClaimVersion.V20240101))["ITEM243"]);
+            Assert.Equal("1", (string)((JObject)ClaimFactoryUtil.GetClaimObject(new ClaimModel.GeneralSecond { ObesityTreatGallDisease = "1" }, Versions.ClaimVersion.V20240101))["ITEM230"]);
+        }
+
+        [Fact]
+        public void ClaimUtil_PutsASecondHalfLiverResultIntoTheSecondHalfFields()
+        {
+            Meta.SetLoginUser("doctor");
+            var checkup = new Checkup { CheckupYear = 2024, CheckupResults = new List<CheckupResult> { new CheckupResult { CategoryDetailType = CheckupResultCategoryDetailTypes.간암_후반기, Results = "{\"LiverCancerOpinion1\":\"2\"}" } } };
+
+            var cancer = JObject.Parse(ClaimUtil.GetDdocdocCheckupClaimResultJson(checkup, false))["CancerClaim"];
+
+            Assert.Equal(new[] { "", "2" }, new[] { (string)cancer["ITEM301"], (string)cancer["ITEM355"] });
         }
 
         [Fact]

@@ -37,7 +37,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Workflow
                     maxYear = Convert.ToInt32(nowYear);
                     var dateTime = new DateTime(maxYear, Date.FirstMonth, Date.FirstDay);
                     dateTime = dateTime.AddYears(-1);
-                    minYear = Convert.ToInt32(dateTime.Year.ToString());
+                    minYear = dateTime.Year;
                 }
 
                 if (minYear == 0 || maxYear == 0)

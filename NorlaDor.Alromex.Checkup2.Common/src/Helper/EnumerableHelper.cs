@@ -48,7 +48,7 @@ namespace NorlaDor.Alromex.Checkup2.Common.Helper
 
         public static IEnumerable<TResult> ForEach<T, TResult>(this IEnumerable<T> src, Func<T, int, TResult> func)
         {
-            return src.Select((value, idx) => func(value, idx));
+            return src.Select(func);
         }
 
         public static IEnumerable<T> GetDuplicatedItems<T>(this IEnumerable<T> src)

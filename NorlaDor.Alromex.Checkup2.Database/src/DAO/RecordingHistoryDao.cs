@@ -34,9 +34,8 @@ namespace NorlaDor.Alromex.Checkup2.Database.DAO
                 {
                     if (group == 과거기록구분.소견) continue;
 
-                    int tempYear = year;
-                    string selectQuery = GetSelectQueryByGroup(group, patientClass, tempYear);
-                    selectQuery += GetFromQueryByGroup(group, patientClass, tempYear);
+                    string selectQuery = GetSelectQueryByGroup(group, patientClass, year);
+                    selectQuery += GetFromQueryByGroup(group, patientClass, year);
 
                     if (selectQuery == string.Empty)
                     {

@@ -1,4 +1,5 @@
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using System;
 using System.IO;
 using System.Net.Sockets;
@@ -98,11 +99,14 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
             }
         }
 
+        /// <summary>
+        /// True when the text read so far parses as one whole JSON value.
+        /// </summary>
         private static bool IsCompleteJson(string text)
         {
             try
             {
-                Newtonsoft.Json.Linq.JToken.Parse(text);
+                JToken.Parse(text);
                 return true;
             }
             catch (JsonReaderException)

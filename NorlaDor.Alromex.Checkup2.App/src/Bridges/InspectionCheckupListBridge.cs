@@ -31,8 +31,8 @@ public class InspectionCheckupListBridge
         {
             // Any direction other than exactly "asc" (case-sensitive), including null, sorts
             // descending.
-            var fDir = "asc".Equals(dir);
-            var checkupList = ViewUtil.SortCheckupList(JsonConvert.DeserializeObject<List<CheckupList>>(checkupListJson), className, fDir);
+            var isAsc = "asc".Equals(dir);
+            var checkupList = ViewUtil.SortCheckupList(JsonConvert.DeserializeObject<List<CheckupList>>(checkupListJson), className, isAsc);
             return JsonConvert.SerializeObject(checkupList);
         }
         catch (Exception e)

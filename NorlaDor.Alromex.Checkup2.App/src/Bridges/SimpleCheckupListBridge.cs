@@ -40,8 +40,8 @@ public class SimpleCheckupListBridge
         {
             // Only an exact "asc" sorts ascending; "ASC", null or anything else gives descending
             // order.
-            var fDir = "asc".Equals(dir);
-            var checkupList = ViewUtil.SortCheckupList(JsonConvert.DeserializeObject<List<CheckupList>>(checkupListJson), className, fDir);
+            var isAsc = "asc".Equals(dir);
+            var checkupList = ViewUtil.SortCheckupList(JsonConvert.DeserializeObject<List<CheckupList>>(checkupListJson), className, isAsc);
             return JsonConvert.SerializeObject(checkupList);
         }
         catch (Exception e)

@@ -530,19 +530,19 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
             switch (saveResult.CheckupResultCategoryDetailType)
             {
                 case CheckupResultCategoryDetailTypes.GeneralFirst:
-                    List<string> napResult = new List<string>();
+                    List<string> tooLongOpinions = new List<string>();
 
                     // The opinion fields must be non-null after deserializing, or Length throws.
                     // The limit is 250 characters for the general opinions and 600 for the cancer
                     // recommendations. Over-long general fields are combined into one message.
                     var generalFirstDeserializeObject = Newtonsoft.Json.JsonConvert.DeserializeObject<GeneralFirst>(saveResult.Result);
 
-                    if (generalFirstDeserializeObject.GeneralFirstOpinionR1.Length > 250) napResult.Add("의심질환 소견");
-                    if (generalFirstDeserializeObject.GeneralFirstOpinionD.Length > 250) napResult.Add("유질환 소견");
-                    if (generalFirstDeserializeObject.GeneralFirstOpinionLifeStyle.Length > 250) napResult.Add("생활습관 소견");
-                    if (generalFirstDeserializeObject.GeneralFirstOpinionEtc.Length > 250) napResult.Add("기타 소견");
+                    if (generalFirstDeserializeObject.GeneralFirstOpinionR1.Length > 250) tooLongOpinions.Add("의심질환 소견");
+                    if (generalFirstDeserializeObject.GeneralFirstOpinionD.Length > 250) tooLongOpinions.Add("유질환 소견");
+                    if (generalFirstDeserializeObject.GeneralFirstOpinionLifeStyle.Length > 250) tooLongOpinions.Add("생활습관 소견");
+                    if (generalFirstDeserializeObject.GeneralFirstOpinionEtc.Length > 250) tooLongOpinions.Add("기타 소견");
 
-                    if (napResult.Count > 0) failReason.Add("[건강검진] " + string.Join(", ", napResult) + "이 최대길이를 초과하였습니다.");
+                    if (tooLongOpinions.Count > 0) failReason.Add("[건강검진] " + string.Join(", ", tooLongOpinions) + "이 최대길이를 초과하였습니다.");
 
                     break;
 

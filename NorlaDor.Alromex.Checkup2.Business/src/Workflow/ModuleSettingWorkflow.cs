@@ -157,13 +157,13 @@ namespace NorlaDor.Alromex.Checkup2.Business.Workflow
 
         private static IEnumerable<string> GetQueryFiles()
         {
-            var execQueryFileublicFames = Assembly.GetExecutingAssembly().GetManifestResourceNames()
+            var queryResourceNames = Assembly.GetExecutingAssembly().GetManifestResourceNames()
                 .Where(x => x.Contains(ConnectionStringFactory.UsingPostgreSql ? "PostgreSql" : "Sybase")
                             && x.Contains(".sql")).ToList();
 
             var execQueryFileNames = new List<string>();
 
-            foreach (var filePath in execQueryFileublicFames)
+            foreach (var filePath in queryResourceNames)
             {
                 execQueryFileNames.AddRange(Regex.Matches(filePath, @"[0-9]+(\.[0-9]+)?-.*.sql$")
                     .Cast<Match>()

@@ -519,9 +519,9 @@ namespace NorlaDor.Alromex.Checkup2.Business.RecordSheet.htmlMaker
 
             // Drawing is done straight onto the bitmap obtained from the resource property.
             var rImage = Properties.Resources.BreastCancerReference;
-            var rGpA = Graphics.FromImage(rImage);
-            rGpA.SmoothingMode = SmoothingMode.AntiAlias;
-            rGpA.TextRenderingHint = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
+            var graphics = Graphics.FromImage(rImage);
+            graphics.SmoothingMode = SmoothingMode.AntiAlias;
+            graphics.TextRenderingHint = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
 
             // A 2-pixel blue outline. It is the same pen for every site on both sides.
             var rPen = new Pen(Color.Blue, 2.0f);
@@ -535,15 +535,15 @@ namespace NorlaDor.Alromex.Checkup2.Business.RecordSheet.htmlMaker
                 // The coordinates are the top-left corner of the circle's bounding box in diagram
                 // pixels, not its centre. Moving a site or swapping the diagram image means
                 // adjusting these numbers by hand.
-                SetImageCircle(rGpA, rPen, "RightSuperolateralLesion", 65, 116, breastCancer);
-                SetImageCircle(rGpA, rPen, "RightSuperomedialLesion", 140, 115, breastCancer);
-                SetImageCircle(rGpA, rPen, "RightInferolateralLesion", 65, 168, breastCancer);
-                SetImageCircle(rGpA, rPen, "RightInferomedialLesion", 141, 168, breastCancer);
-                SetImageCircle(rGpA, rPen, "RightUnderMammillaLesion", 88, 136, breastCancer);
-                SetImageCircle(rGpA, rPen, "RightAxillaLesion", 46, 66, breastCancer);
+                SetImageCircle(graphics, rPen, "RightSuperolateralLesion", 65, 116, breastCancer);
+                SetImageCircle(graphics, rPen, "RightSuperomedialLesion", 140, 115, breastCancer);
+                SetImageCircle(graphics, rPen, "RightInferolateralLesion", 65, 168, breastCancer);
+                SetImageCircle(graphics, rPen, "RightInferomedialLesion", 141, 168, breastCancer);
+                SetImageCircle(graphics, rPen, "RightUnderMammillaLesion", 88, 136, breastCancer);
+                SetImageCircle(graphics, rPen, "RightAxillaLesion", 46, 66, breastCancer);
                 // The "other" site has a fixed spot below each breast: (46, 223) on the right and
                 // (218, 223) on the left.
-                SetImageCircle(rGpA, rPen, "RightEtcLesion", 46, 223, breastCancer);
+                SetImageCircle(graphics, rPen, "RightEtcLesion", 46, 223, breastCancer);
 
                 #endregion
 
@@ -552,13 +552,13 @@ namespace NorlaDor.Alromex.Checkup2.Business.RecordSheet.htmlMaker
                 // The left-side spots roughly mirror the right-side ones. For example, the
                 // upper-outer corners are at x 65 and x 293, and the axilla corners at x 46 and x
                 // 311.
-                SetImageCircle(rGpA, rPen, "LeftSuperolateralLesion", 293, 116, breastCancer);
-                SetImageCircle(rGpA, rPen, "LeftSuperomedialLesion", 218, 115, breastCancer);
-                SetImageCircle(rGpA, rPen, "LeftInferolateralLesion", 293, 168, breastCancer);
-                SetImageCircle(rGpA, rPen, "LeftInferomedialLesion", 218, 168, breastCancer);
-                SetImageCircle(rGpA, rPen, "LeftUnderMammillaLesion", 270, 136, breastCancer);
-                SetImageCircle(rGpA, rPen, "LeftAxillaLesion", 311, 66, breastCancer);
-                SetImageCircle(rGpA, rPen, "LeftEtcLesion", 218, 223, breastCancer);
+                SetImageCircle(graphics, rPen, "LeftSuperolateralLesion", 293, 116, breastCancer);
+                SetImageCircle(graphics, rPen, "LeftSuperomedialLesion", 218, 115, breastCancer);
+                SetImageCircle(graphics, rPen, "LeftInferolateralLesion", 293, 168, breastCancer);
+                SetImageCircle(graphics, rPen, "LeftInferomedialLesion", 218, 168, breastCancer);
+                SetImageCircle(graphics, rPen, "LeftUnderMammillaLesion", 270, 136, breastCancer);
+                SetImageCircle(graphics, rPen, "LeftAxillaLesion", 311, 66, breastCancer);
+                SetImageCircle(graphics, rPen, "LeftEtcLesion", 218, 223, breastCancer);
 
                 #endregion
 

@@ -25,8 +25,8 @@ namespace NorlaDor.Alromex.Checkup2.Business.RecordSheet.htmlMaker
         {
             // Both elder function flags start false, so when the elder function test is not part
             // of this checkup neither "정상" nor "신체기능 저하" is ticked.
-            var basicHealthCheckup = false;
-            var result1TypePhthisisElder = false;
+            var isNormal = false;
+            var isBodyFunctionDecline = false;
             
             // Only checkups flagged for elder body function get their leg and balance results
             // evaluated.
@@ -36,10 +36,10 @@ namespace NorlaDor.Alromex.Checkup2.Business.RecordSheet.htmlMaker
                 var elderBodyBalanceResult = ReferenceValueUtil.GetElderBodyBalanceResult(checkup, generalFirst);
                 // Ticked as lowered if either the leg exam or the balance test comes back Bad or
                 // Caution.
-                result1TypePhthisisElder = ObjectHelper.In(elderLegExamResult, ReferenceResultTypes.Bad, ReferenceResultTypes.Caution) || ObjectHelper.In(elderBodyBalanceResult, ReferenceResultTypes.Bad, ReferenceResultTypes.Caution);
+                isBodyFunctionDecline = ObjectHelper.In(elderLegExamResult, ReferenceResultTypes.Bad, ReferenceResultTypes.Caution) || ObjectHelper.In(elderBodyBalanceResult, ReferenceResultTypes.Bad, ReferenceResultTypes.Caution);
                 // Normal needs both results to be Normal. If one is Normal and the other is
                 // neither Normal, Bad nor Caution, both boxes stay unticked.
-                basicHealthCheckup = elderLegExamResult == ReferenceResultTypes.Normal && elderBodyBalanceResult == ReferenceResultTypes.Normal;
+                isNormal = elderLegExamResult == ReferenceResultTypes.Normal && elderBodyBalanceResult == ReferenceResultTypes.Normal;
             }
             
             // Hearing code "3" on either ear ticks the cannot-be-measured box beside the two ear
@@ -410,8 +410,8 @@ namespace NorlaDor.Alromex.Checkup2.Business.RecordSheet.htmlMaker
                     <th>노인신체기능검사</th>
                     <td>
                         <span class=""mr-20"">(기능검사)</span>
-{CommonMaker.GetCheckBoxHtml(basicHealthCheckup, "정상", new List<string> {"mr-5"})}
-{CommonMaker.GetCheckBoxHtml(result1TypePhthisisElder, "신체기능 저하")}
+{CommonMaker.GetCheckBoxHtml(isNormal, "정상", new List<string> {"mr-5"})}
+{CommonMaker.GetCheckBoxHtml(isBodyFunctionDecline, "신체기능 저하")}
                     </td>
                 </tr>
             </table>

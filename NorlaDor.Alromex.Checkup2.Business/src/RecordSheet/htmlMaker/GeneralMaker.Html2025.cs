@@ -25,8 +25,8 @@ namespace NorlaDor.Alromex.Checkup2.Business.RecordSheet.htmlMaker
 
             // Both elder flags start false so that the "normal" and "decline" boxes stay empty
             // unless the elder exam applies.
-            bool isElderComprehensive = false;
-            bool isElderFunctional = false;
+            bool isNormal = false;
+            bool isBodyFunctionDecline = false;
 
             // Reference values are only evaluated when the elderly physical-function exam applies
             // to this checkup. Otherwise the elder section prints with no judgement ticked.
@@ -42,11 +42,11 @@ namespace NorlaDor.Alromex.Checkup2.Business.RecordSheet.htmlMaker
 
                 // "Physical decline" is ticked when either the leg exam or the balance exam rates
                 // Low or VeryLow. One weak result is enough.
-                isElderFunctional = (ObjectHelper.In(elderLegResult, ReferenceResultTypes.Low, ReferenceResultTypes.VeryLow) || ObjectHelper.In(elderBodyResult, ReferenceResultTypes.Low, ReferenceResultTypes.VeryLow));
+                isBodyFunctionDecline = (ObjectHelper.In(elderLegResult, ReferenceResultTypes.Low, ReferenceResultTypes.VeryLow) || ObjectHelper.In(elderBodyResult, ReferenceResultTypes.Low, ReferenceResultTypes.VeryLow));
                 // "Normal" needs both results to be exactly Normal. If neither is weak and one is
                 // some other rating, both boxes stay unticked. When OldManBodyFunction is false,
                 // both flags keep their false defaults and neither box is ticked.
-                isElderComprehensive = elderLegResult == ReferenceResultTypes.Normal && elderBodyResult == ReferenceResultTypes.Normal;
+                isNormal = elderLegResult == ReferenceResultTypes.Normal && elderBodyResult == ReferenceResultTypes.Normal;
             }
 
             // Hearing code "3" on either ear ticks the single shared "untestable" box. For
@@ -434,8 +434,8 @@ namespace NorlaDor.Alromex.Checkup2.Business.RecordSheet.htmlMaker
                     <th>노인신체기능검사</th>
                     <td>
                         <span class=""mr-20"">(기능검사)</span>
-{CommonMaker.GetCheckBoxHtml(isElderComprehensive, "정상", new List<string>() { "mr-5" })}
-{CommonMaker.GetCheckBoxHtml(isElderFunctional, "신체기능 저하")}
+{CommonMaker.GetCheckBoxHtml(isNormal, "정상", new List<string>() { "mr-5" })}
+{CommonMaker.GetCheckBoxHtml(isBodyFunctionDecline, "신체기능 저하")}
                     </td>
                 </tr>
             </table>

@@ -113,7 +113,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.RecordSheet.htmlMaker
             #region 판정
             // True when either ear's hearing code is "3". This flag drives the hearing "측정불가"
             // checkbox, so one ear alone is enough to tick it.
-            var isColor = "3".Equals(generalFirst.PhysicalLeftHearing) || "3".Equals(generalFirst.PhysicalRightHearing);
+            var isHearingUntestable = "3".Equals(generalFirst.PhysicalLeftHearing) || "3".Equals(generalFirst.PhysicalRightHearing);
 
             // The 정상B box is derived, not read from SyntheticResultBType. Any BTypeOtherDetail
             // code from "1" to "4" ticks it even when BTypeOther itself is not Yes.
@@ -262,7 +262,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.RecordSheet.htmlMaker
                     <th>
 " + CommonMaker.GetTextSpanHtml(TypeValue.PhysicalHearingName[generalFirst.PhysicalLeftHearing]) + @" / " + CommonMaker.GetTextSpanHtml(TypeValue.PhysicalHearingName[generalFirst.PhysicalRightHearing], new List<string> { "mr-5" }) + @"<br/>
 " + CommonMaker.GetCheckBoxHtml(YesOrNo.Yes.Equals(generalFirst.CorrectedHearing), "교정", new List<string> { "mr-5" }) + @"
-" + CommonMaker.GetCheckBoxHtml(isColor, "측정불가") + @"
+" + CommonMaker.GetCheckBoxHtml(isHearingUntestable, "측정불가") + @"
                     </th>
                 </tr>
             </table>
@@ -632,7 +632,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.RecordSheet.htmlMaker
 
             #region 판정
             // Either ear coded "3" ticks the single hearing "측정불가" box.
-            var isColor = "3".Equals(generalFirst.PhysicalLeftHearing) || "3".Equals(generalFirst.PhysicalRightHearing);
+            var isHearingUntestable = "3".Equals(generalFirst.PhysicalLeftHearing) || "3".Equals(generalFirst.PhysicalRightHearing);
 
             // Derived rather than stored. Any BTypeOtherDetail code from "1" to "4" alone ticks
             // 정상B.
@@ -766,7 +766,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.RecordSheet.htmlMaker
                     <th>
 " + CommonMaker.GetTextSpanHtml(TypeValue.PhysicalHearingName[generalFirst.PhysicalLeftHearing]) + @" / " + CommonMaker.GetTextSpanHtml(TypeValue.PhysicalHearingName[generalFirst.PhysicalRightHearing], new List<string> { "mr-5" }) + @"<br/>
 " + CommonMaker.GetCheckBoxHtml(YesOrNo.Yes.Equals(generalFirst.CorrectedHearing), "교정", new List<string> { "mr-5" }) + @"
-" + CommonMaker.GetCheckBoxHtml(isColor, "측정불가") + @"
+" + CommonMaker.GetCheckBoxHtml(isHearingUntestable, "측정불가") + @"
                     </th>
                 </tr>
             </table>

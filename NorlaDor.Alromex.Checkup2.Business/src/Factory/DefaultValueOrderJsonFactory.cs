@@ -1,6 +1,7 @@
 using System;
 using NorlaDor.Alromex.Checkup2.Business.Model;
 using NorlaDor.Alromex.Checkup2.Common.Helper;
+using static NorlaDor.Alromex.Checkup2.Common.Constants;
 
 namespace NorlaDor.Alromex.Checkup2.Business.Factory
 {
@@ -56,23 +57,23 @@ namespace NorlaDor.Alromex.Checkup2.Business.Factory
                     var generalFirst = (Model.CheckupResults.GeneralFirst)model;
 
                     generalFirst.CheckupLocationType = NoUseValueToEmpty(defaultValue.CheckupLocationType);
-                    generalFirst.ChestRadiationScanType = NoUseValueToEmpty(GetOrderJsonVal(orderJson, 1, defaultValue.ChestRadiationScanType));
+                    generalFirst.ChestRadiationScanType = NoUseValueToEmpty(GetOrderJsonVal(orderJson, OrderJsonIndex.General.ChestRadiationScanType, defaultValue.ChestRadiationScanType));
                     // The request text is copied only when the scan type is "4"; otherwise the
                     // field keeps whatever the model already held.
                     if ("4".Equals(generalFirst.ChestRadiationScanType))
                     {
                         generalFirst.ChestRadiationRequest = defaultValue.ChestRadiationRequest;
                     }
-                    generalFirst.HepatitisBTypeAntigenType = NoUseValueToEmpty(GetOrderJsonVal(orderJson, 5, defaultValue.HepatitisBTypeAntigenType));
+                    generalFirst.HepatitisBTypeAntigenType = NoUseValueToEmpty(GetOrderJsonVal(orderJson, OrderJsonIndex.General.HepatitisBTypeAntigenType, defaultValue.HepatitisBTypeAntigenType));
                     // The standard is taken only when the raw default type is "2" or "3". It tests
                     // defaultValue, not the converted field, so a "0" default clears both the type
                     // and the standard.
                     generalFirst.HepatitisBTypeAntigenStandard = ObjectHelper.In(defaultValue.HepatitisBTypeAntigenType, "2", "3") ? defaultValue.HepatitisBTypeAntigenStandard : string.Empty;
-                    generalFirst.HepatitisBTypeAntibodyType = NoUseValueToEmpty(GetOrderJsonVal(orderJson, 6, defaultValue.HepatitisBTypeAntibodyType));
+                    generalFirst.HepatitisBTypeAntibodyType = NoUseValueToEmpty(GetOrderJsonVal(orderJson, OrderJsonIndex.General.HepatitisBTypeAntibodyType, defaultValue.HepatitisBTypeAntibodyType));
                     generalFirst.HepatitisBTypeAntibodyStandard = ObjectHelper.In(defaultValue.HepatitisBTypeAntibodyType, "2", "3") ? defaultValue.HepatitisBTypeAntibodyStandard : string.Empty;
-                    generalFirst.HepatitisCTypeAntibodyType = NoUseValueToEmpty(GetOrderJsonVal(orderJson, 34, defaultValue.HepatitisCTypeAntibodyType));
+                    generalFirst.HepatitisCTypeAntibodyType = NoUseValueToEmpty(GetOrderJsonVal(orderJson, OrderJsonIndex.General.HepatitisCTypeAntibodyType, defaultValue.HepatitisCTypeAntibodyType));
                     generalFirst.HepatitisCTypeAntibodyStandard = ObjectHelper.In(defaultValue.HepatitisCTypeAntibodyType, "2", "3") ? defaultValue.HepatitisCTypeAntibodyStandard : string.Empty;
-                    generalFirst.BoneDensityMethod = NoUseValueToEmpty(GetOrderJsonVal(orderJson, 7, defaultValue.BoneDensityMethod));
+                    generalFirst.BoneDensityMethod = NoUseValueToEmpty(GetOrderJsonVal(orderJson, OrderJsonIndex.General.BoneDensityMethod, defaultValue.BoneDensityMethod));
                     // From checkup year 2024 on, the eGFR method is always "3" whatever the
                     // default says; for 2023 the stored default is used.
                     generalFirst.BloodEGFRCaculationMethod = checkup.CheckupYear >= 2024 ? "3" : defaultValue.BloodEGFRCaculationMethod;
@@ -137,12 +138,12 @@ namespace NorlaDor.Alromex.Checkup2.Business.Factory
 
                     // A default of "4" is stored as null rather than as the code.
                     stomachCancer.UpperGastrointestinography = defaultValue.UpperGastrointestinography == "4" ? null : defaultValue.UpperGastrointestinography;
-                    var stomachBiopyNeed = GetOrderJsonVal(orderJson, 17, string.Empty);
+                    var stomachBiopyNeed = GetOrderJsonVal(orderJson, OrderJsonIndex.Cancer.Stomach.Biopsy, string.Empty);
                     // Only "1" means a biopsy is needed. Because the lookup default is empty, this
                     // is always "N" while the lookup returns its default.
                     stomachCancer.StomachBiospyNeed = "1".Equals(stomachBiopyNeed) ? "Y" : "N";
                     // Forceps use "-1" as the not-used sentinel, so "0" survives as a real value.
-                    stomachCancer.StomachForceps = NoUseValueToEmpty(GetOrderJsonVal(orderJson, 16, defaultValue.StomachForceps), "-1");
+                    stomachCancer.StomachForceps = NoUseValueToEmpty(GetOrderJsonVal(orderJson, OrderJsonIndex.Cancer.Stomach.Forceps, defaultValue.StomachForceps), "-1");
                     // GastroscopeInjection must not be null, or this case throws.
                     stomachCancer.Atropine = defaultValue.GastroscopeInjection.Atropine;
                     stomachCancer.Buscopan = defaultValue.GastroscopeInjection.Buscopan;
@@ -157,13 +158,13 @@ namespace NorlaDor.Alromex.Checkup2.Business.Factory
                 case nameof(Model.CheckupResults.ColorectalCancer):
                     var colorectalCancer = (Model.CheckupResults.ColorectalCancer)model;
 
-                    colorectalCancer.OccultBloodExamMethod = NoUseValueToEmpty(GetOrderJsonVal(orderJson, 19, defaultValue.OccultBloodExamMethod));
+                    colorectalCancer.OccultBloodExamMethod = NoUseValueToEmpty(GetOrderJsonVal(orderJson, OrderJsonIndex.Cancer.Colorectal.OccultBloodExamMethod, defaultValue.OccultBloodExamMethod));
                     // The standard is kept only for exam method "2", tested on the raw default.
                     colorectalCancer.OccultBloodStandard = "2".Equals(defaultValue.OccultBloodExamMethod) ? defaultValue.OccultBloodStandard : string.Empty;
-                    colorectalCancer.PretreatmentMaterial = GetOrderJsonVal(orderJson, 21, defaultValue.PretreatmentMaterial);
-                    var colonBiospyNeed = GetOrderJsonVal(orderJson, 23, string.Empty);
+                    colorectalCancer.PretreatmentMaterial = GetOrderJsonVal(orderJson, OrderJsonIndex.Cancer.Colorectal.PretreatmentMaterial, defaultValue.PretreatmentMaterial);
+                    var colonBiospyNeed = GetOrderJsonVal(orderJson, OrderJsonIndex.Cancer.Colorectal.Biopsy, string.Empty);
                     colorectalCancer.ColonBiospyNeed = "1".Equals(colonBiospyNeed) ? "Y" : "N";
-                    colorectalCancer.ColonForceps = NoUseValueToEmpty(GetOrderJsonVal(orderJson, 22, defaultValue.ColonForceps), "-1");
+                    colorectalCancer.ColonForceps = NoUseValueToEmpty(GetOrderJsonVal(orderJson, OrderJsonIndex.Cancer.Colorectal.Forceps, defaultValue.ColonForceps), "-1");
                     colorectalCancer.ColorectalCancerObDoctorUserID = defaultValue.ColorectalCancerObDoctorUserID;
                     colorectalCancer.ColorectalCancerCsDoctorUserID = defaultValue.ColorectalCancerCsDoctorUserID;
                     colorectalCancer.ColorectalCancerExamDoctorUserID = defaultValue.ColorectalCancerExamDoctorUserID;
@@ -174,9 +175,8 @@ namespace NorlaDor.Alromex.Checkup2.Business.Factory
                 case nameof(Model.CheckupResults.LiverCancer):
                     var liverCancer = (Model.CheckupResults.LiverCancer)model;
 
-                    // The lookup index depends on which half-year the result belongs to: 26 for
-                    // the first half, 29 otherwise.
-                    liverCancer.AlphaFetoproteinMethod = NoUseValueToEmpty(GetOrderJsonVal(orderJson, liverCancer.IsFirstHalf ? 26 : 29, defaultValue.AlphaFetoproteinMethod));
+                    // The lookup index depends on which half-year the result belongs to.
+                    liverCancer.AlphaFetoproteinMethod = NoUseValueToEmpty(GetOrderJsonVal(orderJson, liverCancer.IsFirstHalf ? OrderJsonIndex.Cancer.LiverFirst.AlphaFetoprotein : OrderJsonIndex.Cancer.LiverSecond.AlphaFetoprotein, defaultValue.AlphaFetoproteinMethod));
                     // The unit and the standard are both copied only for methods "2" or "3"; other
                     // methods leave both empty.
                     liverCancer.AlphaFetoproteinQuantitativeUnit = ObjectHelper.In(defaultValue.AlphaFetoproteinMethod, "2", "3") ? defaultValue.AlphaFetoproteinQuantitativeUnit : string.Empty;
@@ -189,7 +189,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Factory
                 case nameof(Model.CheckupResults.BreastCancer):
                     var breastCancer = (Model.CheckupResults.BreastCancer)model;
 
-                    breastCancer.BreastScanningMethod = NoUseValueToEmpty(GetOrderJsonVal(orderJson, 31, defaultValue.BreastScanningMethod));
+                    breastCancer.BreastScanningMethod = NoUseValueToEmpty(GetOrderJsonVal(orderJson, OrderJsonIndex.Cancer.Breast.ScanningMethod, defaultValue.BreastScanningMethod));
                     if ("3".Equals(breastCancer.BreastScanningMethod))
                     {
                         breastCancer.BreastScanningRequest = defaultValue.BreastScanningRequest;
@@ -202,7 +202,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Factory
                 case nameof(Model.CheckupResults.CervicalCancer):
                     var cervicalCancer = (Model.CheckupResults.CervicalCancer)model;
 
-                    var isDuplexUterus = GetOrderJsonVal(orderJson, 33, defaultValue.IsDuplexUterus);
+                    var isDuplexUterus = GetOrderJsonVal(orderJson, OrderJsonIndex.Cancer.Cervical.Cytoscopy, defaultValue.IsDuplexUterus);
                     // A value of "2" maps to "Y"; every other value, including null, maps to "N".
                     cervicalCancer.IsDuplexUterus = "2".Equals(isDuplexUterus) ? "Y" : "N";
                     cervicalCancer.CervicalCancerCheckupDoctorUserID = defaultValue.CervicalCancerCheckupDoctorUserID;

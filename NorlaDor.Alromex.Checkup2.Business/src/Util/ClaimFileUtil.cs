@@ -219,7 +219,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
             // Fixed offsets into the name checked by the pattern above: characters 17-18 are the
             // last two of the 4-character third segment, and they select the checkup type. For
             // "AAAAAAAA_21BCD_XY01_…" the key is "01".
-            var claimType = fileName.Substring(17, 2);
+            var claimType = fileName.Substring(ClaimFile.CheckupTypePosition, ClaimFile.CheckupTypeLength);
             if (TypeValue.ClaimFileCheckupTypes.ContainsKey(claimType))
             {
                 claimFileCheckupType = TypeValue.ClaimFileCheckupTypes[claimType];
@@ -233,7 +233,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util
             // Characters 9-10, the first two of the 5-character second segment, become the claim
             // version. For "AAAAAAAA_21BCD_…" it is "21", which GetClaimForm reads as a two-digit
             // year.
-            claimVersion = fileName.Substring(9, 2);
+            claimVersion = fileName.Substring(ClaimFile.ClaimVersionPosition, ClaimFile.ClaimVersionLength);
 
             return true;
         }

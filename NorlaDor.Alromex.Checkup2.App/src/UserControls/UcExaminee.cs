@@ -454,7 +454,7 @@ namespace NorlaDor.Alromex.Checkup2.App.View.UserControls
                 {
                     var json = r.Result;
 
-                    switch (((WebView2)webView).Tag.ToString())
+                    switch (webView.Tag.ToString())
                     {
                         case "GeneralQuestionnaire":
                             model = JsonConvert.DeserializeObject<GeneralQuestionnaire>(json);
@@ -751,7 +751,7 @@ namespace NorlaDor.Alromex.Checkup2.App.View.UserControls
                 return;
             }
 
-            var selectedPage = ((WebView2)webView).Tag.ToString();
+            var selectedPage = webView.Tag.ToString();
             switch (selectedPage)
             {
                 case "CancerQuestionnaire":

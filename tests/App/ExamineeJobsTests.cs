@@ -42,6 +42,16 @@ namespace NorlaDor.Alromex.Checkup2.Tests.App
                     Assert.Contains("\"PatientName\":\"이수진\"", Arguments(screen.PatientInfo, "SetValue").Last());
                     Assert.NotNull(screen.Page("GeneralQuestionnaire"));
                     Assert.Equal(ids[1], screen.Checkup.GetSelectedExaminee().Checkup.ID);
+
+                    // Opening another checkup releases the pages it replaces; a stomach screening keeps its cancer
+                    // questionnaire when the occult blood exam is 해당없음.
+                    var replaced = screen.Page("GeneralQuestionnaire");
+                    var category = BusinessUtil.GetCodeId(Codes.CheckupCategoryType, CheckupCategoryTypes.NationalHealthCancer.ToString("D"));
+                    QueryFactory.Execute($"UPDATE Checkup SET CheckupCategoryTypeCodeID = {category}, StomachCancerTypeCodeID = {BusinessUtil.GetCodeId(Codes.CancerSharingType, CancerSharingTypes.Master.ToString("D"))}, OccultBloodExamTypeCodeID = {BusinessUtil.GetCodeId(Codes.CancerSharingType, CancerSharingTypes.해당없음.ToString("D"))} WHERE ID = {ids[0]};");
+                    screen.Open(day, ids[0]);
+                    Wait(() => screen.Pages.Controls.Find("btnStomachCancer", true).Any());
+                    Assert.NotEmpty(screen.Pages.Controls.Find("btnCancerQuestionnaire", true));
+                    Assert.True(replaced.IsDisposed);
                 }
             });
         }
@@ -156,6 +166,8 @@ namespace NorlaDor.Alromex.Checkup2.Tests.App
                     Assert.Contains("혈압을 관리하세요.", advice.GetLibraries());
                     advice.SetAdviceLibrary(AdviceLibraryType.GeneralFirstOpinionR1, "혈압을 관리하세요.");
                     Assert.Contains(Arguments(page, "setAdviceLibrary"), x => x.EndsWith("'혈압을 관리하세요.'"));
+                    advice.SetAdviceLibrary(AdviceLibraryType.GeneralFirstOpinionR1, "혈압을\r\n관리하세요.");
+                    Assert.Contains(Arguments(page, "setAdviceLibrary"), x => x.EndsWith("'혈압을\\r\\n관리하세요.'"));
                     Assert.True(advice.DeleteAdvice(id));
                     Assert.True(DependencyResolver.Get<ICheckupAdviceWorkflow>().GetCheckupAdviceLibraries().Single(x => x.ID == id).IsDeleted);
                 }

@@ -90,6 +90,13 @@ VALUES ('{patientNumber}', 2024, 1, '2024-05-02', 2024, {category});");
             var colorectal = workflow.GetCheckup(InsertCheckup());
             Assert.True(workflow.SaveCheckupResult(colorectal, CheckupResultCategoryDetailTypes.ColorectalCancer, "{\"ObColorectalCancerResult\":\"1\"}", false));
             Assert.Equal(CancerSharingTypes.Target, workflow.GetCheckup(colorectal.ID).OccultBloodExamType);
+
+            // A stomach screening keeps its cancer questionnaire when the occult blood exam is 해당없음.
+            var stomach = InsertCheckup();
+            QueryFactory.Execute($"UPDATE Checkup SET CheckupCategoryTypeCodeID = {BusinessUtil.GetCodeId(Codes.CheckupCategoryType, CheckupCategoryTypes.NationalHealthCancer.ToString("D"))}, StomachCancerTypeCodeID = {BusinessUtil.GetCodeId(Codes.CancerSharingType, CancerSharingTypes.Master.ToString("D"))}, OccultBloodExamTypeCodeID = {BusinessUtil.GetCodeId(Codes.CancerSharingType, CancerSharingTypes.해당없음.ToString("D"))} WHERE ID = {stomach};");
+            var questionnaire = CheckupUtil.GetCheckupResultCategoryTypes("CancerQuestionnaire");
+            Assert.True(workflow.SaveCheckupResult(workflow.GetCheckup(stomach), questionnaire, "{}", false));
+            Assert.Contains(workflow.GetCheckup(stomach).CheckupResults, x => x.CategoryDetailType == questionnaire);
         }
 
         [Fact]

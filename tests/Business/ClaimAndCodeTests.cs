@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Newtonsoft.Json.Linq;
 using NorlaDor.Alromex.Checkup2.Business.Configuration;
 using NorlaDor.Alromex.Checkup2.Business.Factory.Claim;
@@ -32,6 +33,12 @@ namespace NorlaDor.Alromex.Checkup2.Tests.Business
             // A backslash in free text and the gallbladder answer of the obesity history reach the line.
             Assert.Equal(@"5mm\10mm", (string)((JObject)ClaimFactoryUtil.GetClaimObject(new ClaimModel.Cancer { ColonoscopyOpinionEtcRecording = @"5mm\10mm" }, Versions.ClaimVersion.V20240101))["ITEM243"]);
             Assert.Equal("1", (string)((JObject)ClaimFactoryUtil.GetClaimObject(new ClaimModel.GeneralSecond { ObesityTreatGallDisease = "1" }, Versions.ClaimVersion.V20240101))["ITEM230"]);
+
+            // The nutrition diabetes and dyslipidemia answers keep their places, and the 2024 cancer line has no hole before Space3.
+            var nutrition = (JObject)ClaimFactoryUtil.GetClaimObject(new ClaimModel.GeneralSecond { NutritionTreatDiabetes = "1", NutritionTreatDyslipidemia = "1" }, Versions.ClaimVersion.V20240101);
+            Assert.Equal(new[] { "1", "1" }, new[] { (string)nutrition["ITEM191"], (string)nutrition["ITEM193"] });
+            var cancer = ((JObject)ClaimFactoryUtil.GetClaimObject(new ClaimModel.Cancer(), Versions.ClaimVersion.V20240101)).Properties().Select(x => x.Name).ToList();
+            Assert.Equal(Enumerable.Range(626, 12).Select(x => $"ITEM{x}"), cancer.Skip(cancer.Count - 12));
         }
 
         [Fact]

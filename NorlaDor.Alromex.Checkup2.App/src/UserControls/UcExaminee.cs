@@ -126,6 +126,11 @@ namespace NorlaDor.Alromex.Checkup2.App.View.UserControls
         public void SetNoCheckup()
         {
             flpNavbar.Controls.Clear();
+            // Removing a page does not dispose it: its browser is released here.
+            foreach (var webView in pnlWebView.Controls.OfType<WebView2>().ToList())
+            {
+                webView.Dispose();
+            }
             pnlWebView.Controls.Clear();
             _selectedExaminee = null;
             _selectedButton = null;
@@ -203,6 +208,11 @@ namespace NorlaDor.Alromex.Checkup2.App.View.UserControls
                 _isViewOnly = isViewOnly;
 
                 flpNavbar.Controls.Clear();
+                // Removing a page does not dispose it: its browser is released here.
+                foreach (var webView in pnlWebView.Controls.OfType<WebView2>().ToList())
+                {
+                    webView.Dispose();
+                }
                 pnlWebView.Controls.Clear();
 
                 // A checkup whose only detail is None gets no tabs, and the default picture is
@@ -276,10 +286,11 @@ namespace NorlaDor.Alromex.Checkup2.App.View.UserControls
                 // come from two details. Distinct keeps one tab for each.
                 pageNames = pageNames.Distinct().ToList();
 
-                // With an unclear occult blood exam type, a stored cancer-questionnaire result is
-                // deleted through the workflow and that tab is not shown. This happens on every
-                // load of such a checkup.
-                if (_selectedExaminee.Checkup.OccultBloodExamType == CancerSharingTypes.Unclear)
+                // With an unclear occult blood exam type and no other cancer screening that needs
+                // it, a stored cancer-questionnaire result is deleted through the workflow and that
+                // tab is not shown. This happens on every load of such a checkup.
+                if (_selectedExaminee.Checkup.OccultBloodExamType == CancerSharingTypes.Unclear &&
+                    !pageNames.Any(x => x.In("StomachCancer", "BreastCancer", "LiverCancerFirstHalf", "LiverCancerSecondHalf", "CervicalCancer")))
                 {
                     var checkupResult =
                         _selectedExaminee.Checkup.CheckupResults.FirstOrDefault(x =>
@@ -2547,9 +2558,9 @@ namespace NorlaDor.Alromex.Checkup2.App.View.UserControls
         public void SetAdviceLibrary(AdviceLibraryType adviceLibraryType, string advice)
         {
             // Escapes the advice for a single-quoted JavaScript literal. The backslash is escaped
-            // first, because doing it after the quote and newline would double their escapes. For
-            // example, it's with a line break becomes it\'s\n.
-            _selectedWebView?.CoreWebView2.ExecuteScriptAsync($"setAdviceLibrary('{adviceLibraryType}', '{advice.Replace("\\", "\\\\").Replace("'", "\\'").Replace("\n", "\\n")}')");
+            // first, because doing it after the quote and line breaks would double their escapes.
+            // For example, it's with a Windows line break becomes it\'s\r\n.
+            _selectedWebView?.CoreWebView2.ExecuteScriptAsync($"setAdviceLibrary('{adviceLibraryType}', '{advice.Replace("\\", "\\\\").Replace("'", "\\'").Replace("\r", "\\r").Replace("\n", "\\n")}')");
         }
 
         /// <summary>

@@ -69,8 +69,9 @@ namespace NorlaDor.Alromex.Checkup2.Business.Util {
             // Pages are collected and deduplicated before this check, so dropping the cover page
             // here removes it once even when several cancer screenings each added it. When the
             // occult blood exam type is 해당없음, the cancer pages themselves stay in the list and
-            // only the shared cancer questionnaire page is dropped.
-            if( checkup.OccultBloodExamType == CancerSharingTypes.해당없음 ) {
+            // the shared cancer questionnaire page is dropped unless another cancer screening
+            // (stomach, breast, liver or cervical) needs it.
+            if( checkup.OccultBloodExamType == CancerSharingTypes.해당없음 && !checkup.CheckupDetails.Any( x => x.In( CheckupDetailTypes.위암, CheckupDetailTypes.유방암, CheckupDetailTypes.간암_전반기, CheckupDetailTypes.간암_후반기, CheckupDetailTypes.자궁경부암 ) ) ) {
                 distinctResult.Remove( "CancerQuestionnaire" );
             }
 

@@ -225,20 +225,26 @@ namespace NorlaDor.Alromex.Checkup2.Business.Model.ClaimModel
         public string BreastScanningRequest { get; set; }
 
         /// <summary>
-        /// From here to LungCancer119, fields 631 to 643 exist only in the 2025 format.
+        /// Fields 631 to 635 exist from the 2024 format on; from StomachBiospySeparateCharge to
+        /// LungCancer119, fields 636 to 643 exist only in the 2025 format.
         /// </summary>
+        [Edi("20240101", 1, 631)]
         [Edi("20250101", 1, 631)]
         public string SmokeEmpty1 { get; set; }
 
+        [Edi("20240101", 1, 632)]
         [Edi("20250101", 1, 632)]
         public string SmokeEmpty2 { get; set; }
 
+        [Edi("20240101", 1, 633)]
         [Edi("20250101", 1, 633)]
         public string SmokeEmpty3 { get; set; }
 
+        [Edi("20240101", 1, 634)]
         [Edi("20250101", 1, 634)]
         public string LungCancer115 { get; set; }
 
+        [Edi("20240101", 1, 635)]
         [Edi("20250101", 1, 635)]
         public string LungCancer116 { get; set; }
 
@@ -268,7 +274,7 @@ namespace NorlaDor.Alromex.Checkup2.Business.Model.ClaimModel
 
         /// <summary>
         /// Space3 and End2 sit at 636 and 637 in the 2024 format and at 644 and 645 in 2025,
-        /// because the 2025 items take 631 to 643. The two versions must keep separate attributes
+        /// because the 2025 items take 636 to 643. The two versions must keep separate attributes
         /// rather than share one.
         /// </summary>
         [Edi("20240101", 1, 636)]

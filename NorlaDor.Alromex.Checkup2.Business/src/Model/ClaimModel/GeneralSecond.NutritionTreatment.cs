@@ -36,11 +36,11 @@ namespace NorlaDor.Alromex.Checkup2.Business.Model.ClaimModel
         [Edi("20240101", 1, 190, ClaimFormatTypes.X)]
         [Edi("20250101", 1, 190, ClaimFormatTypes.X)]
         public string NutritionTreatHypertension { get; set; }//(190, 1, X)
-        /// <summary>
-        /// Only the 20250101 format maps this answer, at position 191. Claims in the 2020 to 2024
-        /// formats carry no value from this property. Add older dates here only if those layouts
-        /// define position 191 this way.
-        /// </summary>
+        [Edi("20200101", 1, 191, ClaimFormatTypes.X)]
+        [Edi("20210101", 1, 191, ClaimFormatTypes.X)]
+        [Edi("20220101", 1, 191, ClaimFormatTypes.X)]
+        [Edi("20230101", 1, 191, ClaimFormatTypes.X)]
+        [Edi("20240101", 1, 191, ClaimFormatTypes.X)]
         [Edi("20250101", 1, 191, ClaimFormatTypes.X)]
         public string NutritionTreatDiabetes { get; set; }//(191, 1, X)
         [Edi("20200101", 1, 192, ClaimFormatTypes.X)]
@@ -50,13 +50,13 @@ namespace NorlaDor.Alromex.Checkup2.Business.Model.ClaimModel
         [Edi("20240101", 1, 192, ClaimFormatTypes.X)]
         [Edi("20250101", 1, 192, ClaimFormatTypes.X)]
         public string NutritionTreatHeartDisease { get; set; }//(192, 1, X)
-        /// <summary>
-        /// This property has no Edi attribute, so it has no position in any format shown. Position
-        /// 193, between heart disease and stroke, is not mapped by any property in this class.
-        /// Giving it an attribute means choosing a position that no other field in the same format
-        /// already uses.
-        /// </summary>
-        public string NutritionTreatDyslipidemia { get; set; }
+        [Edi("20200101", 1, 193, ClaimFormatTypes.X)]
+        [Edi("20210101", 1, 193, ClaimFormatTypes.X)]
+        [Edi("20220101", 1, 193, ClaimFormatTypes.X)]
+        [Edi("20230101", 1, 193, ClaimFormatTypes.X)]
+        [Edi("20240101", 1, 193, ClaimFormatTypes.X)]
+        [Edi("20250101", 1, 193, ClaimFormatTypes.X)]
+        public string NutritionTreatDyslipidemia { get; set; }//(193, 1, X)
         [Edi("20200101", 1, 194, ClaimFormatTypes.X)]
         [Edi("20210101", 1, 194, ClaimFormatTypes.X)]
         [Edi("20220101", 1, 194, ClaimFormatTypes.X)]

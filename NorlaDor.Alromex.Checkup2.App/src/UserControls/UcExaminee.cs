@@ -287,10 +287,11 @@ namespace NorlaDor.Alromex.Checkup2.App.View.UserControls
                 pageNames = pageNames.Distinct().ToList();
 
                 // With an unclear occult blood exam type and no other cancer screening that needs
-                // it, a stored cancer-questionnaire result is deleted through the workflow and that
-                // tab is not shown. This happens on every load of such a checkup.
+                // it (CheckupViewerUtil.GetPages then leaves it out), a stored cancer-questionnaire
+                // result is deleted through the workflow and that tab is not shown. This happens on
+                // every load of such a checkup.
                 if (_selectedExaminee.Checkup.OccultBloodExamType == CancerSharingTypes.Unclear &&
-                    !pageNames.Any(x => x.In("StomachCancer", "BreastCancer", "LiverCancerFirstHalf", "LiverCancerSecondHalf", "CervicalCancer")))
+                    !CheckupViewerUtil.GetPages(_selectedExaminee.Checkup).Contains("CancerQuestionnaire"))
                 {
                     var checkupResult =
                         _selectedExaminee.Checkup.CheckupResults.FirstOrDefault(x =>

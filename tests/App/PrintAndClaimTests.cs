@@ -201,10 +201,11 @@ namespace NorlaDor.Alromex.Checkup2.Tests.App
                 Post(view, "claim", ids);
                 var file = Directory.GetFiles(Settings.Default.ClaimFilePath).Single();
                 Assert.Matches($"^{Meta.Hospital.ID}_{day:yy}[0-9]{{2}}[TX]_0111_{DateTime.Now:yyMMdd}_01$", Path.GetFileName(file));
-                // One general result line per examinee, items as the claim models of that year name them.
+                // One general result line per examinee, items as the claim models of that year name them; the list's
+                // order is the database's, so the heights are compared as a set.
                 var results = JArray.Parse(File.ReadAllText(file)).Where(x => (string)x["ITEM0"] == "2").ToList();
                 Assert.Equal(2, results.Count);
-                Assert.Equal("1705", (string)results[0]["ITEM4"]);
+                Assert.Equal(new[] { "1705", "1750" }, results.Select(x => (string)x["ITEM4"]).OrderBy(x => x));
 
                 var claim = DependencyResolver.Get<ICheckupClaimWorkflow>().GetCheckupClaim(Settings.Default.ClaimFilePath, Path.GetFileName(file));
                 Assert.Equal(ids.OrderBy(x => x), claim.CheckupBills.Select(x => x.CheckupID).OrderBy(x => x));
